@@ -7,7 +7,6 @@ namespace ASP
     /// <summary>
     /// admin_systemsettings_default_aspx
     /// </summary>
-    [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class admin_systemsettings_default_aspx : global::admin_systemsettings_default {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

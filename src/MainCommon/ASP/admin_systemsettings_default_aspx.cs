@@ -14,7 +14,7 @@ namespace ASP
     using Telerik.Web.UI;
 
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class admin_systemsettings_default_aspx : global::admin_systemsettings_default
+    public partial class admin_systemsettings_default_aspx : global::admin_systemsettings_default
     {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

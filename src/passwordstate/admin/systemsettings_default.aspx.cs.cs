@@ -1,6 +1,5 @@
 namespace ASP
 {
-    [System.Runtime.CompilerServices.CompilerGlobalScope()]
     public partial class admin_systemsettings_default_aspx : global::admin_systemsettings_default
     {
 

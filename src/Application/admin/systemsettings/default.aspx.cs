@@ -10,25 +10,16 @@ using System.Web.Configuration;
 using System.Security.Principal;
 using Telerik.Web.UI;
 using System.ServiceProcess;
-using authaccess;
 using System.Xml.Schema;
 using System.Diagnostics;
 using System.DirectoryServices.AccountManagement;
 using System.Net.Sockets;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Security;
-using AuthAnvil.Tasks;
 using Microsoft.Win32;
-using AuthAnvil_Mobile;
-using TextLibrary;
-using AACERTSITELib;
-using SAMLHelper;
-using com.google.zxing;
-using CarlosAg.ExcelXmlWriter;
 
 namespace ASP
 {
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class admin_systemsettings_default_aspx : global::admin_systemsettings_default {
         #line hidden
         

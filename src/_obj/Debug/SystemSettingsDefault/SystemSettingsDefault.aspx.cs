@@ -13,8 +13,7 @@ namespace ASP
     /// <summary>
     /// admin_systemsettings_default_aspx
     /// </summary>
-    [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class admin_systemsettings_default_aspx : global::admin_systemsettings_default {
+    public partial class admin_systemsettings_default_aspx : global::admin_systemsettings_default {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadComboBox __BuildControlAutoListAdminAccess() {
