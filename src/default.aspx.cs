@@ -10,6 +10,108 @@ namespace ASP
     public partial class admin_systemsettings_default_aspx : global::admin_systemsettings_default {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1095() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n<div style=\"padding: 10px;\">\r\n<br />\r\nSelf Destruct Messages send sensitive information to people in a message that is deleted once it is read or has expired.<br /><br />\r\n<fieldset style=\"height: 100%;\">\r\n<legend class=\"title\">Self Destruct Message Site</legend>\r\nTo install the Self Destruct Message site, please read the&nbsp;");
+            
+            #line 331 "default.aspx"
+            this.__PageInspector_SetTraceData(@__ctrl, null, 229726, 331, true);
+            
+            #line default
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1096() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("Self Destruct Message Install Guide");
+            
+            #line 35 "default.aspx"
+            this.__PageInspector_SetTraceData(@__ctrl, null, 230175, 35, true);
+            
+            #line default
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.LinkButton __BuildControlSelfDestructManualButton() {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
+            this.SelfDestructManualButton = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SelfDestructManualButton";
+            @__ctrl.CssClass = "stLink2";
+            @__ctrl.CausesValidation = false;
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            global::System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control1096();
+            @__parser.AddParsedSubObject(__ctrl1);
+            
+            #line 169 "default.aspx"
+            this.__PageInspector_SetTraceData(@__ctrl, null, 230057, 169, false);
+            
+            #line default
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1097() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(". To install it on a separate web server, you can&nbsp;");
+            
+            #line 55 "default.aspx"
+            this.__PageInspector_SetTraceData(@__ctrl, null, 230226, 55, true);
+            
+            #line default
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1098() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("download the Self Destruct Message site");
+            
+            #line 39 "default.aspx"
+            this.__PageInspector_SetTraceData(@__ctrl, null, 230401, 39, true);
+            
+            #line default
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.LinkButton __BuildControlDownloadSelfDestructButton() {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
+            this.DownloadSelfDestructButton = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "DownloadSelfDestructButton";
+            @__ctrl.CssClass = "stLink2";
+            @__ctrl.CausesValidation = false;
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            global::System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control1098();
+            @__parser.AddParsedSubObject(__ctrl1);
+            
+            #line 175 "default.aspx"
+            this.__PageInspector_SetTraceData(@__ctrl, null, 230281, 175, false);
+            
+            #line default
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1099() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(".\r\n</fieldset>\r\n<br />\r\n<fieldset style=\"height: 100%;\">\r\n<legend class=\"title\">Self Destruct Message Options</legend>\r\n<strong>Force users to protect Self Destruct Messages with a Passphrase:</strong><br />\r\n");
+            
+            #line 209 "default.aspx"
+            this.__PageInspector_SetTraceData(@__ctrl, null, 230456, 209, true);
+            
+            #line default
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadImageGallery __BuildControlRadImageGallery1() {
             global::Telerik.Web.UI.RadImageGallery @__ctrl;
             @__ctrl = new global::Telerik.Web.UI.RadImageGallery();

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Web;
 
@@ -45,4 +46,75 @@ public static class Functions
         Data.ExecuteNonQuery("DELETE FROM [TempStorage] WHERE ([Function] = @Function1) AND ([Controller] = @Controller)", function, controller);
     }
 
+    // the application's root, the base of the site's own paths
+    public const string EXTERNAL_SITE_URL = "~";
+
+    // ends the request, refused (403 Forbidden), unless the user holds the permission
+    public static void CheckSecurity(string permission, string scope, string userID, string detail)
+    {
+        if (Data.GetDataTable("SELECT [Permission] FROM [UserPermissions] WHERE ([UserID] = @UserID) AND ([Permission] = @Permission)", userID, permission).Rows.Count == 0)
+        {
+            HttpResponse response = HttpContext.Current.Response;
+            response.StatusCode = 403;
+            response.Write("Access denied.");
+            response.End();
+        }
+    }
+
+    public static bool IsUserPartOfPreDefinedGroup(string userID, string groupCode)
+    {
+        return Data.GetDataTable("SELECT [GroupCode] FROM [PreDefinedGroupMembers] WHERE ([UserID] = @UserID) AND ([GroupCode] = @GroupCode)", userID, groupCode).Rows.Count > 0;
+    }
+
+    // the user's theme becomes the colour scheme
+    public static void SetTheme(string userID, string color, string skin, radMenuBase page)
+    {
+        Data.ExecuteNonQuery("UPDATE [Users] SET [Theme] = @Theme WHERE ([UserID] = @UserID)", color, userID);
+    }
+
+    public static bool HasLicenseFeature(LicenseFeatures feature)
+    {
+        return LicenceStandIn.Licence.HasFeature(feature.ToString());
+    }
+
+    public static bool GetAnySSOConfigured()
+    {
+        return Data.GetDataTable("SELECT [SSOType] FROM [SSOConfiguration]").Rows.Count > 0;
+    }
+
+    // the colour schemes: <name> of each venom.ini entry color<name>, but for the backgrounds colorbk and colorbk1
+    public static List<string> GetVenomColorValues()
+    {
+        List<string> colors = new List<string>();
+        foreach (DataRow row in Data.GetDataTable("SELECT [ControlName] FROM [Settings] WHERE [ControlName] LIKE 'color%' ORDER BY [ControlName]").Rows)
+        {
+            string name = row["ControlName"].ToString();
+            if (name.StartsWith("color", StringComparison.Ordinal) && name != "colorbk" && name != "colorbk1")
+                colors.Add(name.Substring(5));
+        }
+        return colors;
+    }
+
+    // the late-night maintenance next runs at 2 am
+    public static void ScheduleMaintenance()
+    {
+        SetSetting("LateNightMaintenanceNextRun", DateTime.Now.AddHours(-2).Date.AddDays(1).AddHours(2).ToString("s"));
+    }
+
+    // the results of processing the MFA settings
+    public static DataTable GetMFASettingsResults()
+    {
+        return Data.GetDataTable("SELECT [ProcessType] FROM [MFASettingsResults]");
+    }
+
+    public static void DeleteMFASettings()
+    {
+        Data.ExecuteNonQuery("DELETE FROM [MFASettingsResults]");
+    }
+
+    // the Office Server's settings service
+    public static oces.telberel.net.OfficeSettings GetDefaultOfficeSettings()
+    {
+        return new oces.telberel.net.OfficeSettings();
+    }
 }

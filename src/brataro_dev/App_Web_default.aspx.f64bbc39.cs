@@ -4,6 +4,496 @@ namespace ASP {
     public partial class admin_systemsettings_default_aspx : global::admin_systemsettings_default {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control1041() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            System.Web.UI.WebControls.ListItem @__parser1 = new System.Web.UI.WebControls.ListItem();
+            @__parser1.Value = "L";
+            @__parser1.Text = "Password Length";
+            @__ctrl = @__parser1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control1038(System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control1039();
+            @__ctrl.Add(@__ctrl1);
+            System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control1040();
+            @__ctrl.Add(@__ctrl2);
+            System.Web.UI.WebControls.ListItem @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control1041();
+            @__ctrl.Add(@__ctrl3);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlHidePasswordsRadioButton() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            System.Web.UI.WebControls.RadioButtonList @__parser1 = new System.Web.UI.WebControls.RadioButtonList();
+            HidePasswordsRadioButton = @__parser1;
+            @__parser1.ApplyStyleSheetSkin(this);
+            @__parser1.ID = "HidePasswordsRadioButton";
+            @__parser1.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control1038(@__parser1.Items);
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__parser1,
+                        null,
+                        211853,
+                        420,
+                        false});
+            @__ctrl = @__parser1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control1042() {
+            System.Web.UI.LiteralControl @__ctrl;
+            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("\r\n                        ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__parser1,
+                        null,
+                        212273,
+                        26,
+                        true});
+            @__ctrl = @__parser1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control1043() {
+            System.Web.UI.LiteralControl @__ctrl;
+            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("\r\nHide visible passwords after the following number of seconds:&nbsp;");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__parser1,
+                        null,
+                        212389,
+                        69,
+                        true});
+            @__ctrl = @__parser1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControl__control1044() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            System.Web.UI.WebControls.TextBox @__parser1 = new System.Web.UI.WebControls.TextBox();
+            @__parser1.ApplyStyleSheetSkin(this);
+            @__parser1.MaxLength = 5;
+            @__parser1.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__parser1.Text = "30";
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__parser1,
+                        null,
+                        212458,
+                        85,
+                        false});
+            @__ctrl = @__parser1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlHP_SetTime() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            System.Web.UI.HtmlControls.HtmlGenericControl @__parser1 = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            HP_SetTime = @__parser1;
+            @__parser1.ID = "HP_SetTime";
+            ((System.Web.UI.IAttributeAccessor)(@__parser1)).SetAttribute("style", "padding-top: 5px; padding-left: 7px;");
+            System.Web.UI.LiteralControl @__ctrl1;
+            System.Web.UI.WebControls.TextBox @__ctrl2;
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__parser1));
+            @__ctrl1 = this.__BuildControl__control1043();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__ctrl2 = this.__BuildControl__control1044();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__parser1,
+                        null,
+                        212299,
+                        250,
+                        false});
+            @__ctrl = @__parser1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control1045() {
+            System.Web.UI.LiteralControl @__ctrl;
+            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("\r\n                        ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__parser1,
+                        null,
+                        212549,
+                        26,
+                        true});
+            @__ctrl = @__parser1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control1046() {
+            System.Web.UI.LiteralControl @__ctrl;
+            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("\r\nWeak passwords, hide after (seconds):&nbsp;");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__parser1,
+                        null,
+                        212665,
+                        45,
+                        true});
+            @__ctrl = @__parser1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControl__control1047() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            System.Web.UI.WebControls.TextBox @__parser1 = new System.Web.UI.WebControls.TextBox();
+            @__parser1.ApplyStyleSheetSkin(this);
+            @__parser1.MaxLength = 5;
+            @__parser1.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__parser1.Text = "10";
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__parser1,
+                        null,
+                        212710,
+                        85,
+                        false});
+            @__ctrl = @__parser1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control1048() {
+            System.Web.UI.LiteralControl @__ctrl;
+            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("<br />\r\nAverage passwords, hide after (seconds):&nbsp;");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__parser1,
+                        null,
+                        212795,
+                        54,
+                        true});
+            @__ctrl = @__parser1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControl__control1049() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            System.Web.UI.WebControls.TextBox @__parser1 = new System.Web.UI.WebControls.TextBox();
+            @__parser1.ApplyStyleSheetSkin(this);
+            @__parser1.MaxLength = 5;
+            @__parser1.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__parser1.Text = "20";
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__parser1,
+                        null,
+                        212849,
+                        85,
+                        false});
+            @__ctrl = @__parser1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control1050() {
+            System.Web.UI.LiteralControl @__ctrl;
+            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("<br />\r\nStrong passwords, hide after (seconds):&nbsp;");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__parser1,
+                        null,
+                        212934,
+                        53,
+                        true});
+            @__ctrl = @__parser1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControl__control1051() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            System.Web.UI.WebControls.TextBox @__parser1 = new System.Web.UI.WebControls.TextBox();
+            @__parser1.ApplyStyleSheetSkin(this);
+            @__parser1.MaxLength = 5;
+            @__parser1.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__parser1.Text = "30";
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__parser1,
+                        null,
+                        212987,
+                        85,
+                        false});
+            @__ctrl = @__parser1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlHP_Complexity() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            System.Web.UI.HtmlControls.HtmlGenericControl @__parser1 = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            HP_Complexity = @__parser1;
+            @__parser1.ID = "HP_Complexity";
+            ((System.Web.UI.IAttributeAccessor)(@__parser1)).SetAttribute("style", "padding-top: 5px; padding-left: 7px; display: none;");
+            System.Web.UI.LiteralControl @__ctrl1;
+            System.Web.UI.WebControls.TextBox @__ctrl2;
+            System.Web.UI.LiteralControl @__ctrl3;
+            System.Web.UI.WebControls.TextBox @__ctrl4;
+            System.Web.UI.LiteralControl @__ctrl5;
+            System.Web.UI.WebControls.TextBox @__ctrl6;
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__parser1));
+            @__ctrl1 = this.__BuildControl__control1046();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__ctrl2 = this.__BuildControl__control1047();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__ctrl3 = this.__BuildControl__control1048();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            @__ctrl4 = this.__BuildControl__control1049();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            @__ctrl5 = this.__BuildControl__control1050();
+            @__parser.AddParsedSubObject(@__ctrl5);
+            @__ctrl6 = this.__BuildControl__control1051();
+            @__parser.AddParsedSubObject(@__ctrl6);
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__parser1,
+                        null,
+                        212575,
+                        503,
+                        false});
+            @__ctrl = @__parser1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control1052() {
+            System.Web.UI.LiteralControl @__ctrl;
+            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("\r\n                        ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__parser1,
+                        null,
+                        213078,
+                        26,
+                        true});
+            @__ctrl = @__parser1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control1053() {
+            System.Web.UI.LiteralControl @__ctrl;
+            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("\r\nPasswords up to&nbsp;");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__parser1,
+                        null,
+                        213194,
+                        23,
+                        true});
+            @__ctrl = @__parser1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlLengthValue1() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            System.Web.UI.WebControls.TextBox @__parser1 = new System.Web.UI.WebControls.TextBox();
+            LengthValue1 = @__parser1;
+            @__parser1.ApplyStyleSheetSkin(this);
+            @__parser1.ID = "LengthValue1";
+            @__parser1.MaxLength = 3;
+            @__parser1.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__parser1.Text = "10";
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__parser1,
+                        null,
+                        213217,
+                        97,
+                        false});
+            @__ctrl = @__parser1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control1054() {
+            System.Web.UI.LiteralControl @__ctrl;
+            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("&nbsp;characters long, hide after&nbsp;");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__parser1,
+                        null,
+                        213314,
+                        39,
+                        true});
+            @__ctrl = @__parser1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlHideIn1() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            System.Web.UI.WebControls.TextBox @__parser1 = new System.Web.UI.WebControls.TextBox();
+            HideIn1 = @__parser1;
+            @__parser1.ApplyStyleSheetSkin(this);
+            @__parser1.ID = "HideIn1";
+            @__parser1.MaxLength = 5;
+            @__parser1.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__parser1.Text = "10";
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__parser1,
+                        null,
+                        213353,
+                        92,
+                        false});
+            @__ctrl = @__parser1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control1055() {
+            System.Web.UI.LiteralControl @__ctrl;
+            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("&nbsp;seconds<br />\r\nPasswords up to&nbsp;");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__parser1,
+                        null,
+                        213445,
+                        42,
+                        true});
+            @__ctrl = @__parser1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlLengthValue2() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            System.Web.UI.WebControls.TextBox @__parser1 = new System.Web.UI.WebControls.TextBox();
+            LengthValue2 = @__parser1;
+            @__parser1.ApplyStyleSheetSkin(this);
+            @__parser1.ID = "LengthValue2";
+            @__parser1.MaxLength = 3;
+            @__parser1.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__parser1.Text = "20";
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__parser1,
+                        null,
+                        213487,
+                        97,
+                        false});
+            @__ctrl = @__parser1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control1056() {
+            System.Web.UI.LiteralControl @__ctrl;
+            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("&nbsp;characters long, hide after&nbsp;");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__parser1,
+                        null,
+                        213584,
+                        39,
+                        true});
+            @__ctrl = @__parser1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlHideIn2() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            System.Web.UI.WebControls.TextBox @__parser1 = new System.Web.UI.WebControls.TextBox();
+            HideIn2 = @__parser1;
+            @__parser1.ApplyStyleSheetSkin(this);
+            @__parser1.ID = "HideIn2";
+            @__parser1.MaxLength = 5;
+            @__parser1.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__parser1.Text = "20";
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__parser1,
+                        null,
+                        213623,
+                        92,
+                        false});
+            @__ctrl = @__parser1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control1057() {
+            System.Web.UI.LiteralControl @__ctrl;
+            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("&nbsp;seconds<br />\r\nPasswords up to&nbsp;");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__parser1,
+                        null,
+                        213715,
+                        42,
+                        true});
+            @__ctrl = @__parser1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlLengthValue3() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            System.Web.UI.WebControls.TextBox @__parser1 = new System.Web.UI.WebControls.TextBox();
+            LengthValue3 = @__parser1;
+            @__parser1.ApplyStyleSheetSkin(this);
+            @__parser1.ID = "LengthValue3";
+            @__parser1.MaxLength = 3;
+            @__parser1.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__parser1.Text = "30";
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__parser1,
+                        null,
+                        213757,
+                        97,
+                        false});
+            @__ctrl = @__parser1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control1058() {
+            System.Web.UI.LiteralControl @__ctrl;
+            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("&nbsp;characters long, hide after&nbsp;");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__parser1,
+                        null,
+                        213854,
+                        39,
+                        true});
+            @__ctrl = @__parser1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlHideIn3() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            System.Web.UI.WebControls.TextBox @__parser1 = new System.Web.UI.WebControls.TextBox();
+            HideIn3 = @__parser1;
+            @__parser1.ApplyStyleSheetSkin(this);
+            @__parser1.ID = "HideIn3";
+            @__parser1.MaxLength = 5;
+            @__parser1.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__parser1.Text = "30";
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__parser1,
+                        null,
+                        213893,
+                        92,
+                        false});
+            @__ctrl = @__parser1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control1059() {
+            System.Web.UI.LiteralControl @__ctrl;
+            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("&nbsp;seconds\r\n");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__parser1,
+                        null,
+                        213985,
+                        15,
+                        true});
+            @__ctrl = @__parser1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlHP_Length() {
             System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
             System.Web.UI.HtmlControls.HtmlGenericControl @__parser1 = new System.Web.UI.HtmlControls.HtmlGenericControl("div");

@@ -345,7 +345,7 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
                 foreach (Control child in control.Controls)
                 {
                     // For VenomCheckBoxPlaceholders we want both the VenomCheckboxPlaceholder and the VenomCheckBox
-                    if (child.GetType() == typeof(VenomCheckBoxPlaceholder))
+                    if ((child.GetType() == typeof(VenomCheckBoxPlaceholder)) || (child is VenomCheckBox))
                     {
                         list.Add(child);
                     }

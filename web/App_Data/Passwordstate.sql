@@ -74,3 +74,20 @@ INSERT INTO [ColorList] ([ColorName], [Inactive]) VALUES
 ('Grey', 1);
 
 -- Tables of the other classes (sign-in users and permissions, ...) follow here.
+
+-- Users, their permissions and groups, single sign-on, MFA results and the Office Server's last change (classes of App_Code).
+CREATE TABLE [Users] ([UserID] NVARCHAR(100) NOT NULL PRIMARY KEY, [Theme] NVARCHAR(100) NULL);
+CREATE TABLE [UserPermissions] ([UserID] NVARCHAR(100) NOT NULL, [Permission] NVARCHAR(50) NOT NULL);
+CREATE TABLE [PreDefinedGroupMembers] ([UserID] NVARCHAR(100) NOT NULL, [GroupCode] NVARCHAR(50) NOT NULL);
+CREATE TABLE [SSOConfiguration] ([SSOType] NVARCHAR(50) NOT NULL, [Setting] NVARCHAR(100) NOT NULL, [Value] NVARCHAR(4000) NULL);
+CREATE TABLE [MFASettingsResults] ([ProcessType] NVARCHAR(50) NOT NULL);
+CREATE TABLE [OfficeSettings] ([LastChanged] DATETIME NULL);
+
+INSERT INTO [Users] ([UserID], [Theme]) VALUES ('secadmin', 'Blue'), ('reader', 'Blue');
+INSERT INTO [UserPermissions] ([UserID], [Permission]) VALUES ('secadmin', 'asys');
+INSERT INTO [PreDefinedGroupMembers] ([UserID], [GroupCode]) VALUES ('secadmin', 'SaveRestore');
+INSERT INTO [OfficeSettings] ([LastChanged]) VALUES (NULL);
+INSERT INTO [Settings] ([ControlName], [Value], [ReadOnly], [LastUpdated], [Description]) VALUES
+('DisplaySAMLADFSSettings', 'True', NULL, '2025-06-02T09:15:00', NULL),
+('OfficeStoreID', 'AU4821', NULL, '2025-06-02T09:15:00', NULL),
+('OTPClientID', '7C1F0A9E3B5D4E62', NULL, '2025-06-02T09:15:00', NULL);

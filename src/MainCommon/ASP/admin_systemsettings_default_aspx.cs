@@ -18,6 +18,1033 @@ namespace ASP
     {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control406()
+        {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n<div style=\"padding: 10px;\">\r\n<br />\r\nPlease specify how Passwordstate is branded for your users below.<br /><br /><br />\r\n<strong>Show the build number of Passwordstate to all users (otherwise only to Security Administrators):</strong><br />\r\n");
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 103760, 246, true});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control408()
+        {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            
+            #line 31 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.Value = "True";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "Yes";
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control409()
+        {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            
+            #line 32 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control407(global::System.Web.UI.WebControls.ListItemCollection @__ctrl)
+        {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1 = this.__BuildControl__control408();
+            @__ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2 = this.__BuildControl__control409();
+            @__ctrl.Add(@__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlShowBuilNoToAllUsers()
+        {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.ShowBuilNoToAllUsers = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 31 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.ID = "ShowBuilNoToAllUsers";
+            
+            #line default
+            #line hidden
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control407(@__ctrl.Items);
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 104006, 320, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control410()
+        {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n<br /><br />\r\n<strong>Title shown in the browser window:</strong><br />\r\n");
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 104326, 75, true});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlPageTitle()
+        {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.PageTitle = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 35 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.ID = "PageTitle";
+            
+            #line default
+            #line hidden
+            @__ctrl.MaxLength = 100;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(300D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Text = "Passwordstate";
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 104401, 110, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control411()
+        {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n<br /><br />\r\n<strong>Padding of the header column (pixels):</strong><br />\r\n");
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 104511, 79, true});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlHeaderColumnPadding()
+        {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.HeaderColumnPadding = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 39 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.ID = "HeaderColumnPadding";
+            
+            #line default
+            #line hidden
+            @__ctrl.MaxLength = 3;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Text = "10";
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 104590, 110, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control412()
+        {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n<br /><br /><br />\r\n<fieldset style=\"height: 100%;\">\r\n<legend class=\"title\">Logos</legend>\r\n");
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 104700, 94, true});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlTitleLabel()
+        {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.TitleLabel = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 43 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.ID = "TitleLabel";
+            
+            #line default
+            #line hidden
+            @__ctrl.Text = "Header Logo:";
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 104794, 70, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control414()
+        {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("<br />\r\n");
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 104864, 8, true});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlLogoBaseColorDiv()
+        {
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.LogoBaseColorDiv = @__ctrl;
+            
+            #line 47 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.ID = "LogoBaseColorDiv";
+            
+            #line default
+            #line hidden
+            @__ctrl.Attributes.Add("style", "min-height: 40px; padding: 5px;");
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 104872, 90, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control417()
+        {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n<br />\r\n");
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 104962, 10, true});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadButton __BuildControlRestoreLogoButton()
+        {
+            global::Telerik.Web.UI.RadButton @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadButton();
+            this.RestoreLogoButton = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 51 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.ID = "RestoreLogoButton";
+            
+            #line default
+            #line hidden
+            @__ctrl.Skin = "Metro";
+            @__ctrl.Text = "Restore Default Logo";
+            @__ctrl.OnClientClicked = "restoreLogoButtonPressed";
+            @__ctrl.CausesValidation = false;
+            @__ctrl.AutoPostBack = false;
+            @__ctrl.Attributes.Add("style", "margin-right: 5px; float: left;");
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 104972, 230, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control418()
+        {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n");
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 105202, 2, true});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control419(global::Telerik.Web.UI.AsyncUploadStrings @__ctrl)
+        {
+            
+            #line 55 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.Select = "Upload Logo";
+            
+            #line default
+            #line hidden
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadAsyncUpload __BuildControlAsyncUpload1()
+        {
+            global::Telerik.Web.UI.RadAsyncUpload @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadAsyncUpload();
+            this.AsyncUpload1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 55 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.ID = "AsyncUpload1";
+            
+            #line default
+            #line hidden
+            @__ctrl.Skin = "Metro";
+            @__ctrl.OnClientFileUploadFailed = "onUploadFailed";
+            @__ctrl.OnClientFileSelected = "onFileSelected";
+            @__ctrl.OnClientFileUploaded = "onFileUploaded1";
+            @__ctrl.OnClientFileUploadRemoved = "OnFileUploadRemoved1";
+            @__ctrl.Attributes.Add("style", "float: left;");
+            this.__BuildControl__control419(@__ctrl.Localization);
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 105204, 420, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control420()
+        {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n<br style=\"clear: both;\" /><br />\r\n<strong>Title of dialog windows:</strong><br />\r\n");
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 105624, 86, true});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlDialogTitle()
+        {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.DialogTitle = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 59 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.ID = "DialogTitle";
+            
+            #line default
+            #line hidden
+            @__ctrl.MaxLength = 100;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(300D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Text = "Passwordstate";
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 105710, 110, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control421()
+        {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n<br /><br />\r\n");
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 105820, 16, true});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlDialogLabel()
+        {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.DialogLabel = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 63 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.ID = "DialogLabel";
+            
+            #line default
+            #line hidden
+            @__ctrl.Text = "Dialog Window Logo:";
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 105836, 70, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control423()
+        {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("<br />\r\n");
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 105906, 8, true});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlImage __BuildControlDialogLogo()
+        {
+            global::System.Web.UI.HtmlControls.HtmlImage @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlImage();
+            this.DialogLogo = @__ctrl;
+            
+            #line 67 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.ID = "DialogLogo";
+            
+            #line default
+            #line hidden
+            @__ctrl.Src = "";
+            @__ctrl.Alt = "";
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 105914, 60, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control424()
+        {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n<br />\r\n");
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 105974, 10, true});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadButton __BuildControlRestoreDialogLogoButton()
+        {
+            global::Telerik.Web.UI.RadButton @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadButton();
+            this.RestoreDialogLogoButton = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 71 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.ID = "RestoreDialogLogoButton";
+            
+            #line default
+            #line hidden
+            @__ctrl.Skin = "Metro";
+            @__ctrl.Text = "Restore Default Logo";
+            @__ctrl.OnClientClicked = "restoreDialogLogoButtonPressed";
+            @__ctrl.CausesValidation = false;
+            @__ctrl.AutoPostBack = false;
+            @__ctrl.Attributes.Add("style", "margin-right: 5px; float: left;");
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 105984, 230, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control425()
+        {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n");
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 106214, 2, true});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control426(global::Telerik.Web.UI.AsyncUploadStrings @__ctrl)
+        {
+            
+            #line 75 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.Select = "Upload Logo";
+            
+            #line default
+            #line hidden
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadAsyncUpload __BuildControlAsyncUpload2()
+        {
+            global::Telerik.Web.UI.RadAsyncUpload @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadAsyncUpload();
+            this.AsyncUpload2 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 75 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.ID = "AsyncUpload2";
+            
+            #line default
+            #line hidden
+            @__ctrl.Skin = "Metro";
+            @__ctrl.OnClientFileUploadFailed = "onUploadFailed";
+            @__ctrl.OnClientFileSelected = "onFileSelected";
+            @__ctrl.OnClientFileUploaded = "onFileUploaded2";
+            @__ctrl.OnClientFileUploadRemoved = "OnFileUploadRemoved2";
+            @__ctrl.Attributes.Add("style", "float: left;");
+            this.__BuildControl__control426(@__ctrl.Localization);
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 106216, 420, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control427()
+        {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n<br style=\"clear: both;\" /><br />\r\n<strong>Title of the Mobile Client:</strong><br />\r\n");
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 106636, 89, true});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlMobileTitle()
+        {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.MobileTitle = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 79 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.ID = "MobileTitle";
+            
+            #line default
+            #line hidden
+            @__ctrl.MaxLength = 100;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(300D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Text = "Passwordstate";
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 106725, 110, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control428()
+        {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n<br /><br />\r\n");
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 106835, 16, true});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlLabel4()
+        {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.Label4 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 83 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.ID = "Label4";
+            
+            #line default
+            #line hidden
+            @__ctrl.Text = "Mobile Client Logo:";
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 106851, 70, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control430()
+        {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("<br />\r\n");
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 106921, 8, true});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlImage __BuildControlMobileLogo()
+        {
+            global::System.Web.UI.HtmlControls.HtmlImage @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlImage();
+            this.MobileLogo = @__ctrl;
+            
+            #line 87 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.ID = "MobileLogo";
+            
+            #line default
+            #line hidden
+            @__ctrl.Src = "";
+            @__ctrl.Alt = "";
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 106929, 60, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control431()
+        {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n<br />\r\n");
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 106989, 10, true});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadButton __BuildControlRestoreMobileLogoButton()
+        {
+            global::Telerik.Web.UI.RadButton @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadButton();
+            this.RestoreMobileLogoButton = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 91 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.ID = "RestoreMobileLogoButton";
+            
+            #line default
+            #line hidden
+            @__ctrl.Skin = "Metro";
+            @__ctrl.Text = "Restore Default Logo";
+            @__ctrl.OnClientClicked = "restoreMobileLogoButtonPressed";
+            @__ctrl.CausesValidation = false;
+            @__ctrl.AutoPostBack = false;
+            @__ctrl.Attributes.Add("style", "margin-right: 5px; float: left;");
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 106999, 230, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control432()
+        {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n");
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 107229, 2, true});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control433(global::Telerik.Web.UI.AsyncUploadStrings @__ctrl)
+        {
+            
+            #line 95 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.Select = "Upload Logo";
+            
+            #line default
+            #line hidden
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadAsyncUpload __BuildControlAsyncUpload3()
+        {
+            global::Telerik.Web.UI.RadAsyncUpload @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadAsyncUpload();
+            this.AsyncUpload3 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 95 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.ID = "AsyncUpload3";
+            
+            #line default
+            #line hidden
+            @__ctrl.Skin = "Metro";
+            @__ctrl.OnClientFileUploadFailed = "onUploadFailed";
+            @__ctrl.OnClientFileSelected = "onFileSelected";
+            @__ctrl.OnClientFileUploaded = "onFileUploaded3";
+            @__ctrl.OnClientFileUploadRemoved = "OnFileUploadRemoved3";
+            @__ctrl.Attributes.Add("style", "float: left;");
+            this.__BuildControl__control433(@__ctrl.Localization);
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 107231, 420, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control434()
+        {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n<br style=\"clear: both;\" />\r\n</fieldset>\r\n<br />\r\n<table style=\"width: 100%;\">\r\n<tr>\r\n<td style=\"vertical-align: top;\">\r\n<fieldset style=\"height: 100%;\">\r\n<legend class=\"title\">Logo Base Color</legend>\r\n<table>\r\n<tr>\r\n<td style=\"vertical-align: top;\">\r\n");
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 107651, 255, true});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadAjaxPanel __BuildControlBaseColorPalettePanel()
+        {
+            global::Telerik.Web.UI.RadAjaxPanel @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadAjaxPanel();
+            this.BaseColorPalettePanel = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 99 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.ID = "BaseColorPalettePanel";
+            
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 107906, 8039, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control459()
+        {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n</td>\r\n<td style=\"vertical-align: top; width: 30px;\"></td>\r\n<td style=\"vertical-align: top;\">\r\n");
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 115945, 97, true});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Image __BuildControlImage11()
+        {
+            global::System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Image();
+            this.Image11 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 103 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.ID = "Image11";
+            
+            #line default
+            #line hidden
+            @__ctrl.ImageUrl = "~/images/red-info-16.png";
+            @__ctrl.ImageAlign = System.Web.UI.WebControls.ImageAlign.AbsBottom;
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 116042, 100, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control460()
+        {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("&nbsp;Note: The base color is shown behind the logos.\r\n</td>\r\n</tr>\r\n</table>\r\n</fieldset>\r\n</td>\r\n<td style=\"vertical-align: top;\">\r\n<fieldset style=\"height: 100%;\">\r\n<legend class=\"title\">Page Background Color</legend>\r\n<table>\r\n<tr>\r\n<td style=\"vertical-align: top;\">\r\n");
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 116142, 272, true});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control461()
+        {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n<strong>Color Palette:</strong><br />\r\n");
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 116497, 41, true});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control463()
+        {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 120 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.Text = "Office";
+            @__ctrl.Value = "Office";
+            
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 116709, 56, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control464()
+        {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 120 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.Text = "Apex";
+            @__ctrl.Value = "Apex";
+            
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 116827, 52, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control465()
+        {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 120 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.Text = "Aspect";
+            @__ctrl.Value = "Aspect";
+            
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 116945, 56, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control466()
+        {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 120 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.Text = "Civic";
+            @__ctrl.Value = "Civic";
+            
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 117063, 54, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control467()
+        {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 120 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.Text = "Concourse";
+            @__ctrl.Value = "Concourse";
+            
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 117181, 62, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control468()
+        {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 120 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.Text = "Equity";
+            @__ctrl.Value = "Equity";
+            
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 117299, 56, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control469()
+        {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 120 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.Text = "Flow";
+            @__ctrl.Value = "Flow";
+            
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 117417, 52, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control470()
+        {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 120 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.Text = "Foundry";
+            @__ctrl.Value = "Foundry";
+            
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 117535, 58, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control471()
+        {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 120 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.Text = "Median";
+            @__ctrl.Value = "Median";
+            
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 117653, 56, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control472()
+        {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 120 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.Text = "Metro";
+            @__ctrl.Value = "Metro";
+            
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 117771, 54, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control473()
+        {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 120 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.Text = "Module";
+            @__ctrl.Value = "Module";
+            
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 117889, 56, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control474()
+        {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 120 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.Text = "Opulent";
+            @__ctrl.Value = "Opulent";
+            
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 118007, 58, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control475()
+        {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 120 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.Text = "Oriel";
+            @__ctrl.Value = "Oriel";
+            
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 118125, 54, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control476()
+        {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 120 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.Text = "Origin";
+            @__ctrl.Value = "Origin";
+            
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 118243, 56, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control477()
+        {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 120 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.Text = "Paper";
+            @__ctrl.Value = "Paper";
+            
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 118361, 54, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control478()
+        {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 120 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.Text = "Solstice";
+            @__ctrl.Value = "Solstice";
+            
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 118479, 60, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control479()
+        {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 120 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.Text = "Technic";
+            @__ctrl.Value = "Technic";
+            
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 118597, 58, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control480()
+        {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 120 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.Text = "Trek";
+            @__ctrl.Value = "Trek";
+            
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 118715, 52, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control481()
+        {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line 120 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
+            @__ctrl.Text = "Urban";
+            @__ctrl.Value = "Urban";
+            
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(new object[] {
+                @__ctrl, null, 118833, 54, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control482()
         {
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl;

@@ -4,6 +4,27 @@ namespace ASP
     {
 
         [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control1101()
+        {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Value = "True";
+            __ctrl.Text = "Yes";
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control1102()
+        {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Value = "False";
+            __ctrl.Selected = true;
+            __ctrl.Text = "No";
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control1100(System.Web.UI.WebControls.ListItemCollection __ctrl)
         {
             System.Web.UI.WebControls.ListItem __ctrl1;

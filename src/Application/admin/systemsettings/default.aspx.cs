@@ -24,6 +24,110 @@ namespace ASP
         #line hidden
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem @__BuildControl__control682() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            
+            #line 152
+            @__ctrl.Text = "Manual AD Authentication";
+            
+            #line default
+            #line hidden
+            
+            #line 152
+            @__ctrl.Value = "0";
+            
+            #line default
+            #line hidden
+            
+            #line 152
+            this.@__PageInspector_SetTraceData(@__ctrl, null, 157136, 71, false);
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem @__BuildControl__control683() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            
+            #line 153
+            @__ctrl.Text = "Mobile Pin Number";
+            
+            #line default
+            #line hidden
+            
+            #line 153
+            @__ctrl.Value = "1";
+            
+            #line default
+            #line hidden
+            
+            #line 153
+            this.@__PageInspector_SetTraceData(@__ctrl, null, 157235, 64, false);
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem @__BuildControl__control684() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            
+            #line 154
+            @__ctrl.Text = "Email Temporary Pin Code";
+            
+            #line default
+            #line hidden
+            
+            #line 154
+            @__ctrl.Value = "2";
+            
+            #line default
+            #line hidden
+            
+            #line 154
+            this.@__PageInspector_SetTraceData(@__ctrl, null, 157334, 71, false);
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem @__BuildControl__control685() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            
+            #line 155
+            @__ctrl.Text = "Manual Passwordstate Authentication";
+            
+            #line default
+            #line hidden
+            
+            #line 155
+            @__ctrl.Value = "19";
+            
+            #line default
+            #line hidden
+            
+            #line 155
+            this.@__PageInspector_SetTraceData(@__ctrl, null, 157433, 83, false);
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadComboBoxItem @__BuildControl__control686() {
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
             @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();

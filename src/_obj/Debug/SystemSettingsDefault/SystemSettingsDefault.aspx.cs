@@ -16,6 +16,989 @@ namespace ASP
     public partial class admin_systemsettings_default_aspx : global::admin_systemsettings_default {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control723() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            @__ctrl.Text = "\r\n<div style=\"padding: 10px;\">\r\n<br />\r\nPlease select appropriate options for Password Lists in Passwordstate.<br /><br /><br />\r\n<strong>Allow users to export the contents of Private Password Lists:</strong><br />\r\n";
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 162298, 216, true);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control725() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control726() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control724(global::System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control725();
+            @__ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control726();
+            @__ctrl.Add(@__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlExportPrivatePasswordLists() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.ExportPrivatePasswordLists = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ExportPrivatePasswordLists";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control724(@__ctrl.Items);
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 162514, 316, false);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control727() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            @__ctrl.Text = "\r\n<br /><br />\r\n<strong>Allow users to export the contents of Shared Password Lists:</strong><br />\r\n";
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 162830, 101, true);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control729() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control730() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control728(global::System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control729();
+            @__ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control730();
+            @__ctrl.Add(@__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlExportSharedPasswordLists() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.ExportSharedPasswordLists = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ExportSharedPasswordLists";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control728(@__ctrl.Items);
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 162931, 316, false);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control731() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            @__ctrl.Text = "\r\n<br /><br />\r\n<strong>When exporting or importing Password Lists, use the following code page for the file:</strong><br />\r\n";
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 163247, 126, true);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control733() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Unicode (UTF-8)";
+            @__ctrl.Value = "65001";
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 163473, 76, false);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control734() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Western European (Windows)";
+            @__ctrl.Value = "1252";
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 163543, 86, false);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control735() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Unicode";
+            @__ctrl.Value = "1200";
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 163613, 67, false);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control736() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "US-ASCII";
+            @__ctrl.Value = "20127";
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 163683, 69, false);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control737() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Western European (ISO)";
+            @__ctrl.Value = "28591";
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 163753, 83, false);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control732(global::Telerik.Web.UI.RadComboBoxItemCollection @__ctrl) {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control733();
+            @__ctrl.Add(@__ctrl1);
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control734();
+            @__ctrl.Add(@__ctrl2);
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control735();
+            @__ctrl.Add(@__ctrl3);
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl4;
+            @__ctrl4 = this.__BuildControl__control736();
+            @__ctrl.Add(@__ctrl4);
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl5;
+            @__ctrl5 = this.__BuildControl__control737();
+            @__ctrl.Add(@__ctrl5);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBox __BuildControlCodePage() {
+            global::Telerik.Web.UI.RadComboBox @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBox();
+            this.CodePage = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "CodePage";
+            @__ctrl.Skin = "Metro";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(300D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "padding-top: 10px;");
+            this.__BuildControl__control732(@__ctrl.Items);
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 163373, 22110, false);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control875() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            @__ctrl.Text = "\r\n<br /><br />\r\n<strong>To add a nested Password List, users need the following permissions to the parent Password List:</strong><br />\r\n";
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 185483, 137, true);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control877() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "5";
+            @__ctrl.Text = "Modify Access";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control878() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "10";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "Administrator Access";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control876(global::System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control877();
+            @__ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control878();
+            @__ctrl.Add(@__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.CheckBoxList __BuildControlCreatePLParentAccess() {
+            global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
+            this.CreatePLParentAccess = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "CreatePLParentAccess";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control876(@__ctrl.Items);
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 185620, 404, false);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control879() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            @__ctrl.Text = "\r\n<br /><br />\r\n<strong>Allow users with Modify permissions to a Password List to:</strong><br />\r\n";
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 186024, 99, true);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control881() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "1";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "Delete Password Records";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control882() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "2";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "Import Password Records";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control883() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "3";
+            @__ctrl.Text = "Move Password Records";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control880(global::System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control881();
+            @__ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control882();
+            @__ctrl.Add(@__ctrl2);
+            global::System.Web.UI.WebControls.ListItem @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control883();
+            @__ctrl.Add(@__ctrl3);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.CheckBoxList __BuildControlModifyPermission() {
+            global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
+            this.ModifyPermission = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ModifyPermission";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control880(@__ctrl.Items);
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 186123, 404, false);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control884() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            @__ctrl.Text = "\r\n<br /><br />\r\n<strong>Prevent Security Administrators from changing permissions of Password Lists they have no access to:</strong><br />\r\n";
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 186527, 140, true);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control886() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control887() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control885(global::System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control886();
+            @__ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control887();
+            @__ctrl.Add(@__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlPreventSecAdminPLPermissions() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.PreventSecAdminPLPermissions = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PreventSecAdminPLPermissions";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control885(@__ctrl.Items);
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 186667, 316, false);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control888() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            @__ctrl.Text = "\r\n<br /><br />\r\n<strong>When a user adds a Password List Template, give them Administrator permissions to it:</strong><br />\r\n";
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 186983, 126, true);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control890() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control891() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control889(global::System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control890();
+            @__ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control891();
+            @__ctrl.Add(@__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlAddCreatorToTemplatePermissions() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.AddCreatorToTemplatePermissions = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AddCreatorToTemplatePermissions";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control889(@__ctrl.Items);
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 187109, 316, false);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control892() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            @__ctrl.Text = "\r\n<br /><br />\r\n<strong>Hide the in-built Password List Templates:</strong><br />\r\n";
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 187425, 83, true);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control894() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control895() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control893(global::System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control894();
+            @__ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control895();
+            @__ctrl.Add(@__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlHideInbuiltTemplates() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.HideInbuiltTemplates = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "HideInbuiltTemplates";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control893(@__ctrl.Items);
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 187508, 316, false);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control896() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            @__ctrl.Text = "\r\n<br /><br />\r\n<strong>When applying a Template to a Password List, copy the following fields from the Template:</strong><br />\r\n";
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 187824, 130, true);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control898() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "1";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "Standard Fields";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control899() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "2";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "Generic Fields";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control897(global::System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control898();
+            @__ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control899();
+            @__ctrl.Add(@__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.CheckBoxList __BuildControlCopyTemplateFields() {
+            global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
+            this.CopyTemplateFields = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "CopyTemplateFields";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control897(@__ctrl.Items);
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 187954, 404, false);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control900() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            @__ctrl.Text = "\r\n<br /><br />\r\n<strong>Show all Password List Templates to all users, not only those they have access to:</strong><br />\r\n";
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 188358, 123, true);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control902() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control903() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control901(global::System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control902();
+            @__ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control903();
+            @__ctrl.Add(@__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlShowAllTemplates() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.ShowAllTemplates = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ShowAllTemplates";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control901(@__ctrl.Items);
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 188481, 316, false);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control904() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            @__ctrl.Text = "\r\n<br /><br />\r\n<strong>Allow the image of a Password List linked to a Template to be changed:</strong><br />\r\n";
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 188797, 111, true);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control906() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control907() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control905(global::System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control906();
+            @__ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control907();
+            @__ctrl.Add(@__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlAllowImageChangeLinkingTemplate() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.AllowImageChangeLinkingTemplate = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AllowImageChangeLinkingTemplate";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control905(@__ctrl.Items);
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 188908, 316, false);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control908() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            @__ctrl.Text = "\r\n<br /><br />\r\n<strong>Allow users to change the settings of new Shared Password Lists added from a Template:</strong><br />\r\n";
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 189224, 127, true);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control910() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control911() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control909(global::System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control910();
+            @__ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control911();
+            @__ctrl.Add(@__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlOverrideNewSharedPasswordListSettings() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.OverrideNewSharedPasswordListSettings = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "OverrideNewSharedPasswordListSettings";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control909(@__ctrl.Items);
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 189351, 316, false);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control912() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            @__ctrl.Text = "\r\n<br /><br />\r\n<strong>Allow users to change the settings of new Private Password Lists added from a Template:</strong><br />\r\n";
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 189667, 128, true);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control914() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control915() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control913(global::System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control914();
+            @__ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control915();
+            @__ctrl.Add(@__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlOverrideNewPrivatePasswordListSettings() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.OverrideNewPrivatePasswordListSettings = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "OverrideNewPrivatePasswordListSettings";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control913(@__ctrl.Items);
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 189795, 316, false);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control916() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            @__ctrl.Text = "\r\n<br /><br />\r\n<strong>When adding a Password List from a Template, link it to the Template by default:</strong><br />\r\n";
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 190111, 121, true);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control918() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control919() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control917(global::System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control918();
+            @__ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control919();
+            @__ctrl.Add(@__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlAutoSelectLinkTemplate() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.AutoSelectLinkTemplate = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AutoSelectLinkTemplate";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control917(@__ctrl.Items);
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 190232, 316, false);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control920() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            @__ctrl.Text = "\r\n<br /><br />\r\n<strong>Allow users to unlink Password Lists from their Template:</strong><br />\r\n";
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 190548, 98, true);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control922() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control923() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control921(global::System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control922();
+            @__ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control923();
+            @__ctrl.Add(@__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlAllowUnlinkingTemplate() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.AllowUnlinkingTemplate = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AllowUnlinkingTemplate";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control921(@__ctrl.Items);
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 190646, 316, false);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control924() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            @__ctrl.Text = "\r\n<br /><br />\r\n<strong>Allow users with View permissions to copy or move password records to other Password Lists:</strong>&nbsp;";
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 190962, 130, true);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Image __BuildControlImage8() {
+            global::System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Image();
+            this.Image8 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Image8";
+            @__ctrl.ImageUrl = "~/images/comment.png";
+            @__ctrl.ImageAlign = global::System.Web.UI.WebControls.ImageAlign.AbsMiddle;
+            @__ctrl.ToolTip = "Users still need Modify or Administrator permissions to the Password List they copy or move records to.";
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 191092, 260, false);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control925() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            @__ctrl.Text = "<br />\r\n";
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 191352, 8, true);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control927() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control928() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control926(global::System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control927();
+            @__ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control928();
+            @__ctrl.Add(@__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlCopyMoveForViewAccess() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.CopyMoveForViewAccess = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "CopyMoveForViewAccess";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control926(@__ctrl.Items);
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 191360, 316, false);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control929() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            @__ctrl.Text = "\r\n<br /><br />\r\n<strong>When copying or moving password records, also list Password Lists the user only has View permissions to:</strong><br />\r\n";
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 191676, 145, true);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control931() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control932() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control930(global::System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control931();
+            @__ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control932();
+            @__ctrl.Add(@__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlCopyMoveViewAllLists() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.CopyMoveViewAllLists = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "CopyMoveViewAllLists";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control930(@__ctrl.Items);
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 191821, 316, false);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control933() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            @__ctrl.Text = "\r\n<br /><br />\r\n<strong>When searching for users to grant permissions to, only show users who share a security group with you:</strong>&nbsp;";
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 192137, 141, true);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Image __BuildControlImage4() {
+            global::System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Image();
+            this.Image4 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Image4";
+            @__ctrl.ImageUrl = "~/images/comment.png";
+            @__ctrl.ImageAlign = global::System.Web.UI.WebControls.ImageAlign.AbsMiddle;
+            @__ctrl.ToolTip = "This applies to the user searches on the permission and sharing screens.";
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 192278, 260, false);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control934() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            @__ctrl.Text = "<br />\r\n";
+            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 192538, 8, true);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadComboBox __BuildControlAutoListAdminAccess() {
             global::Telerik.Web.UI.RadComboBox @__ctrl;
             @__ctrl = new global::Telerik.Web.UI.RadComboBox();

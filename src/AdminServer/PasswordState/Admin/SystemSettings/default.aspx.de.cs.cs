@@ -11,6 +11,30 @@ using Telerik.Web.UI;
 namespace ASP {
 public partial class admin_systemsettings_default_aspx
 {
+    private System.Web.UI.WebControls.ListItem __BuildControl__control936() {
+        System.Web.UI.WebControls.ListItem @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.ListItem();
+        @__ctrl.Value = "True";
+        @__ctrl.Text = "Yes";
+        return @__ctrl;
+    }
+    
+    private System.Web.UI.WebControls.ListItem __BuildControl__control937() {
+        System.Web.UI.WebControls.ListItem @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.ListItem();
+        @__ctrl.Value = "False";
+        @__ctrl.Selected = true;
+        @__ctrl.Text = "No";
+        return @__ctrl;
+    }
+    
+    private void __BuildControl__control935(System.Web.UI.WebControls.ListItemCollection __ctrl) {
+        System.Web.UI.WebControls.ListItem __ctrl1 = this.__BuildControl__control936();
+        __ctrl.Add(__ctrl1);
+        System.Web.UI.WebControls.ListItem __ctrl2 = this.__BuildControl__control937();
+        __ctrl.Add(__ctrl2);
+    }
+    
     private System.Web.UI.WebControls.RadioButtonList __BuildControlRestrictUserSearchToCommonGroups() {
         System.Web.UI.WebControls.RadioButtonList @__ctrl;
         @__ctrl = new System.Web.UI.WebControls.RadioButtonList();

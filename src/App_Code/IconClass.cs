@@ -1,0 +1,6 @@
+// The icon an alert shows beside its text.
+public enum IconClass
+{
+    None,
+    Success
+}

@@ -1,0 +1,5 @@
+// Features a licence may hold.
+public enum LicenseFeatures
+{
+    FipsEncryption
+}
