@@ -20,7 +20,9 @@ namespace ASP
             PlaceHolder placeholder = new PlaceHolder();
             placeholder.ID = id + "Placeholder";
             parent.Controls.Add(placeholder);
-            return AddControl(placeholder, new global::VenomCheckBox(), id, caption);
+            global::VenomCheckBox checkbox = AddControl(placeholder, new global::VenomCheckBox(), id, "");
+            checkbox.Text = caption;
+            return checkbox;
         }
 
         private Telerik.Web.UI.RadPageView NewPageView(string id)
