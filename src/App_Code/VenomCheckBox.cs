@@ -10,6 +10,7 @@ public class VenomCheckBox : CheckBox
     {
         Image = new Image();
         Image.AlternateText = "(?)";
+        Image.ImageUrl = "~/images/comment.png";
         SetValue = true;
     }
 

@@ -11,6 +11,7 @@ public class VenomCheckBoxPlaceholder : PlaceHolder, INamingContainer
         ValueIsTrue.ID = "ValueIsTrue";
         Image = new Image();
         Image.AlternateText = "(?)";
+        Image.ImageUrl = "~/images/comment.png";
         Controls.Add(ValueIsTrue);
         Controls.Add(Image);
     }

@@ -29,6 +29,7 @@ namespace ASP
         private HtmlHead __BuildControlHead()
         {
             HtmlHead head = new HtmlHead();
+            head.Controls.Add(new LiteralControl("<meta charset=\"utf-8\" />"));
             HtmlTitle title = new HtmlTitle();
             title.Text = "System Settings";
             head.Controls.Add(title);
