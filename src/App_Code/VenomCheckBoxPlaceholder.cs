@@ -2,22 +2,22 @@ using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
-// Holds a VenomCheckBox (ValueIsTrue, bound to the setting named by the placeholder's ID) and an icon carrying its tooltip.
+// Holds a VenomCheckBox (ValueIsTrue, bound to the setting named by the placeholder's ID) whose icon carries the tooltip.
 public class VenomCheckBoxPlaceholder : PlaceHolder, INamingContainer
 {
     public VenomCheckBoxPlaceholder()
     {
         ValueIsTrue = new VenomCheckBox();
         ValueIsTrue.ID = "ValueIsTrue";
-        Image = new Image();
-        Image.AlternateText = "(?)";
-        Image.ImageUrl = "~/images/comment.png";
         Controls.Add(ValueIsTrue);
-        Controls.Add(Image);
     }
 
     public VenomCheckBox ValueIsTrue { get; private set; }
-    public Image Image { get; private set; }
+
+    public Image Image
+    {
+        get { return ValueIsTrue.Image; }
+    }
 
     // a read-only placeholder shows its check box disabled
     public bool Venom_ReadOnly { get; set; }
@@ -25,7 +25,6 @@ public class VenomCheckBoxPlaceholder : PlaceHolder, INamingContainer
     protected override void OnPreRender(EventArgs e)
     {
         base.OnPreRender(e);
-        Image.Visible = !string.IsNullOrEmpty(Image.ToolTip);
         if (Venom_ReadOnly)
             ValueIsTrue.Enabled = false;
     }
