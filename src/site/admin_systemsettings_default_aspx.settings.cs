@@ -65,8 +65,8 @@ namespace ASP
             BannerURLImageType = AddControl(view, new TextBox(), "BannerURLImageType", "Banner URL image type");
             ExportFileKey = AddControl(view, new TextBox(), "ExportFileKey", "Export file key");
             AdministratorNetworkPath = AddControl(view, new global::VenomTextBox(), "AdministratorNetworkPath", "Administrator network path");
+            LateNightMaintenance = AddVenomCheckBox(view, "LateNightMaintenance", "Late night maintenance");
             pnlServerDetails = AddControl(view, new Panel(), "pnlServerDetails", "");
-            LateNightMaintenance = AddVenomCheckBox(pnlServerDetails, "LateNightMaintenance", "Late night maintenance");
             OnlyForAdministrators = AddVenomCheckBox(pnlServerDetails, "OnlyForAdministrators", "Only for administrators");
             InitialInstallation = AddVenomCheckBox(pnlServerDetails, "InitialInstallation", "Initial installation");
             Regulations = AddVenomCheckBox(pnlServerDetails, "Regulations", "Regulations");

@@ -10,11 +10,12 @@ using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
 
-// Starts the page with start.sh (PORT 8091) on a fresh database once, and stops it at the end.
+// Starts the page with start.sh (PORT 8091, the application at /passwordstate or APP_PATH) on a fresh database once,
+// and stops it at the end.
 public class ServerFixture : IDisposable
 {
     public static readonly string Root = FindRoot(AppDomain.CurrentDomain.BaseDirectory);
-    public const string Url = "http://127.0.0.1:8091/passwordstate/admin/systemsettings/default.aspx";
+    public static string Url;
     public static readonly HttpClient Client = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false, UseCookies = false });
 
     static string FindRoot(string dir)
@@ -30,11 +31,16 @@ public class ServerFixture : IDisposable
         return output;
     }
 
-    public ServerFixture()
+    public ServerFixture() : this("/passwordstate")
     {
+    }
+
+    protected ServerFixture(string appPath)
+    {
+        Url = "http://127.0.0.1:8091" + appPath.TrimEnd('/') + "/admin/systemsettings/default.aspx";
         Run("bash", "stop.sh");
         File.Delete(Path.Combine(Root, "web/App_Data/passwordstate.db"));
-        Run("bash", "-c \"PORT=8091 bash start.sh >/dev/null 2>&1\"");
+        Run("bash", "-c \"APP_PATH=" + appPath + " PORT=8091 bash start.sh >/dev/null 2>&1\"");
         for (DateTime end = DateTime.Now.AddMinutes(1); !Answers(); System.Threading.Thread.Sleep(500))
             if (DateTime.Now > end) throw new TimeoutException("The page did not answer.");
     }
@@ -62,12 +68,12 @@ public class JobTests : IClassFixture<ServerFixture>
         return ServerFixture.Run("sqlite3", "web/App_Data/passwordstate.db \"" + query + "\"");
     }
 
-    static string Setting(string name)
+    internal static string Setting(string name)
     {
         return Sql("SELECT [Value] FROM [Settings] WHERE [ControlName] = '" + name + "'");
     }
 
-    static string Get(string cookie = null)
+    internal static string Get(string cookie = null)
     {
         HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, ServerFixture.Url);
         if (cookie != null) request.Headers.Add("Cookie", cookie);
@@ -110,7 +116,7 @@ public class JobTests : IClassFixture<ServerFixture>
     }
 
     // clicks the link button with the given text: posts the page's form back with __EVENTTARGET its UniqueID
-    static string Click(string text, Action<Dictionary<string, string>> change = null)
+    internal static string Click(string text, Action<Dictionary<string, string>> change = null)
     {
         string html = Get().Substring(4);
         Dictionary<string, string> fields = Fields(html);
@@ -239,5 +245,26 @@ public class JobTests : IClassFixture<ServerFixture>
         {
             Sql("INSERT INTO [Settings] VALUES ('colorOrange', '#FB8C00', NULL, '2025-06-02T09:15:00', NULL)");
         }
+    }
+}
+
+public class RootServerFixture : ServerFixture
+{
+    public RootServerFixture() : base("/")
+    {
+    }
+}
+
+// The application at the root (APP_PATH=/), where the page offers the late-night maintenance.
+public class RootLayoutTests : IClassFixture<RootServerFixture>
+{
+    [Fact]
+    public void SaveWithLateNightMaintenanceTickedSchedulesItForTheNextTwoAm()
+    {
+        // ASP.NET renders the controls of a disabled panel disabled; Mono doesn't, so the box must stand outside it
+        Assert.DoesNotMatch("class=\"aspNetDisabled\">(?:(?!</div>).)*id=\"LateNightMaintenance\"", JobTests.Get().Replace("\n", " "));
+        JobTests.Click("Save", fields => fields["LateNightMaintenance"] = "on");
+
+        Assert.Equal(DateTime.Today.AddHours(DateTime.Now.Hour < 2 ? 2 : 26).ToString("s"), JobTests.Setting("LateNightMaintenanceNextRun"));
     }
 }

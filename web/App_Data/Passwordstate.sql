@@ -73,8 +73,6 @@ INSERT INTO [ColorList] ([ColorName], [Inactive]) VALUES
 ('Orange', 0),
 ('Grey', 1);
 
--- Tables of the other classes (sign-in users and permissions, ...) follow here.
-
 -- Users, their permissions and groups, single sign-on, MFA results and the Office Server's last change (classes of App_Code).
 CREATE TABLE [Users] ([UserID] NVARCHAR(100) NOT NULL PRIMARY KEY, [Theme] NVARCHAR(100) NULL);
 CREATE TABLE [UserPermissions] ([UserID] NVARCHAR(100) NOT NULL, [Permission] NVARCHAR(50) NOT NULL);
