@@ -684,7 +684,7 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
         {
             if (checkbox.ID.Contains("OverrideMFASettings"))
             {
-                SetMFASettings(true);
+                SetMFASettings(checkbox.Checked);
             }
 
         }
