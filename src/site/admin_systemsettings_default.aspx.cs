@@ -321,7 +321,7 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
         return collection;
     }
 
-    private new static void GetPageControls(Control parent, List<Control> list)
+    private static void GetPageControls(Control parent, List<Control> list)
     {
 
         // Use a stack so we don't call recursively and eat up the call stack  
@@ -395,9 +395,9 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
         combobox.Enabled = !(SQLQuery.GetItemReadOnly(SQLQuery.GetItem(dtSettings, inipath)));
     }
 
-    private void LoadRadioButtonList(RadioButtonList checkboxes, string inipath, DataTable dtSettings)
+    private void LoadRadioButtonList(RadioButtonList radiobuttonlist, string inipath, DataTable dtSettings)
     {
-        foreach (ListItem item in checkboxes.Items)
+        foreach (ListItem item in radiobuttonlist.Items)
         {
             if (Functions.GetSetting(inipath) == item.Value)
             {
@@ -405,7 +405,7 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
                 break;
             }
         }
-        checkboxes.Enabled = !(SQLQuery.GetItemReadOnly(SQLQuery.GetItem(dtSettings, inipath)));
+        radiobuttonlist.Enabled = !(SQLQuery.GetItemReadOnly(SQLQuery.GetItem(dtSettings, inipath)));
     }
 
 
@@ -599,9 +599,9 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
     public void SaveHideRequestAccessControls(CheckBoxList checks, string inipath)
     {
         StringBuilder s = new StringBuilder();
-        int strings = HideFieldsRequestAccess.Items.Count;
+        int count = HideFieldsRequestAccess.Items.Count;
 
-        for (int i = 0; i < strings; i++)
+        for (int i = 0; i < count; i++)
         {
             if (HideFieldsRequestAccess.Items[i].Selected == true)
             {
@@ -611,7 +611,7 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
             {
                 s.Append("False");
             }
-            if (i != strings - 1)
+            if (i != count - 1)
                 s.Append("~");
 
         }
@@ -680,7 +680,7 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
 
         VenomCheckBox checkbox = (VenomCheckBox)sender;
 
-        if (Regex.Match(checkbox.Parent.ID, "(.*)Placeholder").Success && checkbox.Checked != null)
+        if (Regex.Match(checkbox.Parent.ID, "(.*)Placeholder").Success)
         {
             if (checkbox.ID.Contains("OverrideMFASettings"))
             {
