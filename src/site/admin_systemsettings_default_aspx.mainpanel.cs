@@ -3,7 +3,6 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadAjaxPanel __BuildControlMainPanel() {
-            global::Telerik.Web.UI.RadAjaxPanel __ctrl;
             global::Telerik.Web.UI.RadAjaxPanel panel = new global::Telerik.Web.UI.RadAjaxPanel();
             this.MainPanel = panel;
             panel.ApplyStyleSheetSkin(this);
@@ -610,13 +609,11 @@ namespace ASP {
                         28711,
                         240773,
                         false});
-            __ctrl = panel;
-            return __ctrl;
+            return panel;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control1257() {
-            global::System.Web.UI.LiteralControl __ctrl;
             global::System.Web.UI.LiteralControl literal = new global::System.Web.UI.LiteralControl("\r\n\r\n       \r\n\r\n       </div>\r\n    ");
             this.__PageInspector_SetTraceData(new object[] {
                         literal,
@@ -624,8 +621,7 @@ namespace ASP {
                         269484,
                         34,
                         true});
-            __ctrl = literal;
-            return __ctrl;
+            return literal;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -633,7 +629,6 @@ namespace ASP {
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Image __BuildControlImage2() {
-            global::System.Web.UI.WebControls.Image __ctrl;
             global::System.Web.UI.WebControls.Image image = new global::System.Web.UI.WebControls.Image();
             this.Image2 = image;
             image.ApplyStyleSheetSkin(this);
@@ -646,8 +641,7 @@ namespace ASP {
                         28866,
                         110,
                         false});
-            __ctrl = image;
-            return __ctrl;
+            return image;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -655,7 +649,6 @@ namespace ASP {
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadTabStrip __BuildControlRadTabStrip1() {
-            global::Telerik.Web.UI.RadTabStrip __ctrl;
             global::Telerik.Web.UI.RadTabStrip tabStrip = new global::Telerik.Web.UI.RadTabStrip();
             this.RadTabStrip1 = tabStrip;
             tabStrip.ApplyStyleSheetSkin(this);
@@ -681,8 +674,7 @@ namespace ASP {
                         29050,
                         74559,
                         false});
-            __ctrl = tabStrip;
-            return __ctrl;
+            return tabStrip;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -690,7 +682,6 @@ namespace ASP {
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadMultiPage __BuildControlRadMultiPage1() {
-            global::Telerik.Web.UI.RadMultiPage __ctrl;
             global::Telerik.Web.UI.RadMultiPage multiPage = new global::Telerik.Web.UI.RadMultiPage();
             this.RadMultiPage1 = multiPage;
             multiPage.ApplyStyleSheetSkin(this);
@@ -723,8 +714,7 @@ namespace ASP {
                         103625,
                         139862,
                         false});
-            __ctrl = multiPage;
-            return __ctrl;
+            return multiPage;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -732,7 +722,6 @@ namespace ASP {
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.LinkButton __BuildControlSaveButton() {
-            global::System.Web.UI.WebControls.LinkButton __ctrl;
             global::System.Web.UI.WebControls.LinkButton button = new global::System.Web.UI.WebControls.LinkButton();
             this.SaveButton = button;
             this.btn_Save_Changes = button;
@@ -747,8 +736,7 @@ namespace ASP {
                         243549,
                         150,
                         false});
-            __ctrl = button;
-            return __ctrl;
+            return button;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -756,7 +744,6 @@ namespace ASP {
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.LinkButton __BuildControlSaveCloseButton() {
-            global::System.Web.UI.WebControls.LinkButton __ctrl;
             global::System.Web.UI.WebControls.LinkButton button = new global::System.Web.UI.WebControls.LinkButton();
             this.SaveCloseButton = button;
             button.ApplyStyleSheetSkin(this);
@@ -770,8 +757,7 @@ namespace ASP {
                         243747,
                         160,
                         false});
-            __ctrl = button;
-            return __ctrl;
+            return button;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1103,7 +1089,6 @@ namespace ASP {
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ValidationSummary __BuildControlValidationSummary1() {
-            global::System.Web.UI.WebControls.ValidationSummary __ctrl;
             global::System.Web.UI.WebControls.ValidationSummary summary = new global::System.Web.UI.WebControls.ValidationSummary();
             this.ValidationSummary1 = summary;
             summary.ApplyStyleSheetSkin(this);
@@ -1115,8 +1100,7 @@ namespace ASP {
                         259477,
                         130,
                         false});
-            __ctrl = summary;
-            return __ctrl;
+            return summary;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1160,7 +1144,6 @@ namespace ASP {
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlTextArea __BuildControlHiddenUsageTrackingCode() {
-            global::System.Web.UI.HtmlControls.HtmlTextArea __ctrl;
             global::System.Web.UI.HtmlControls.HtmlTextArea textArea = new global::System.Web.UI.HtmlControls.HtmlTextArea();
             this.HiddenUsageTrackingCode = textArea;
             textArea.ID = "HiddenUsageTrackingCode";
@@ -1171,8 +1154,7 @@ namespace ASP {
                         260559,
                         110,
                         false});
-            __ctrl = textArea;
-            return __ctrl;
+            return textArea;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1180,7 +1162,6 @@ namespace ASP {
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadCodeBlock __BuildControlRadCodeBlock2() {
-            global::Telerik.Web.UI.RadCodeBlock __ctrl;
             global::Telerik.Web.UI.RadCodeBlock codeBlock = new global::Telerik.Web.UI.RadCodeBlock();
             this.RadCodeBlock2 = codeBlock;
             codeBlock.ApplyStyleSheetSkin(this);
@@ -1193,8 +1174,7 @@ namespace ASP {
                         260685,
                         8764,
                         false});
-            __ctrl = codeBlock;
-            return __ctrl;
+            return codeBlock;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1204,7 +1184,6 @@ namespace ASP {
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildLiteral(string text, int offset) {
-            global::System.Web.UI.LiteralControl __ctrl;
             global::System.Web.UI.LiteralControl literal = new global::System.Web.UI.LiteralControl(text);
             this.__PageInspector_SetTraceData(new object[] {
                         literal,
@@ -1212,13 +1191,11 @@ namespace ASP {
                         offset,
                         text.Length,
                         true});
-            __ctrl = literal;
-            return __ctrl;
+            return literal;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private T __BuildValidator<T>(T validator, string id, string controlToValidate, string errorMessage, int offset) where T : global::System.Web.UI.WebControls.BaseValidator {
-            T __ctrl;
             validator.ApplyStyleSheetSkin(this);
             validator.ID = id;
             validator.ControlToValidate = controlToValidate;
@@ -1230,8 +1207,7 @@ namespace ASP {
                         offset,
                         errorMessage.Length + 120,
                         false});
-            __ctrl = validator;
-            return __ctrl;
+            return validator;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1243,7 +1219,6 @@ namespace ASP {
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox __BuildHiddenTextBox(string id, int offset) {
-            global::System.Web.UI.WebControls.TextBox __ctrl;
             global::System.Web.UI.WebControls.TextBox textBox = new global::System.Web.UI.WebControls.TextBox();
             textBox.ApplyStyleSheetSkin(this);
             textBox.ID = id;
@@ -1254,8 +1229,7 @@ namespace ASP {
                         offset,
                         90,
                         false});
-            __ctrl = textBox;
-            return __ctrl;
+            return textBox;
         }
     }
 }
