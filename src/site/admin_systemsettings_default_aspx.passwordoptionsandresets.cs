@@ -6,10 +6,9 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.ListItem __BuildControl__control1041() {
             System.Web.UI.WebControls.ListItem @__ctrl;
-            System.Web.UI.WebControls.ListItem @__parser1 = new System.Web.UI.WebControls.ListItem();
-            @__parser1.Value = "L";
-            @__parser1.Text = "Password Length";
-            @__ctrl = @__parser1;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "L";
+            @__ctrl.Text = "Password Length";
             return @__ctrl;
         }
         
@@ -29,216 +28,204 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.RadioButtonList __BuildControlHidePasswordsRadioButton() {
             System.Web.UI.WebControls.RadioButtonList @__ctrl;
-            System.Web.UI.WebControls.RadioButtonList @__parser1 = new System.Web.UI.WebControls.RadioButtonList();
-            HidePasswordsRadioButton = @__parser1;
-            @__parser1.ApplyStyleSheetSkin(this);
-            @__parser1.ID = "HidePasswordsRadioButton";
-            @__parser1.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
-            this.__BuildControl__control1038(@__parser1.Items);
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            HidePasswordsRadioButton = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "HidePasswordsRadioButton";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control1038(@__ctrl.Items);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         211853,
                         420,
                         false});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1042() {
             System.Web.UI.LiteralControl @__ctrl;
-            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("\r\n                        ");
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                        ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         212273,
                         26,
                         true});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1043() {
             System.Web.UI.LiteralControl @__ctrl;
-            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("\r\nHide visible passwords after the following number of seconds:&nbsp;");
+            @__ctrl = new System.Web.UI.LiteralControl("\r\nHide visible passwords after the following number of seconds:&nbsp;");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         212389,
                         69,
                         true});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControl__control1044() {
             System.Web.UI.WebControls.TextBox @__ctrl;
-            System.Web.UI.WebControls.TextBox @__parser1 = new System.Web.UI.WebControls.TextBox();
-            @__parser1.ApplyStyleSheetSkin(this);
-            @__parser1.MaxLength = 5;
-            @__parser1.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
-            @__parser1.Text = "30";
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.MaxLength = 5;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Text = "30";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         212458,
                         85,
                         false});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlHP_SetTime() {
             System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
-            System.Web.UI.HtmlControls.HtmlGenericControl @__parser1 = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
-            HP_SetTime = @__parser1;
-            @__parser1.ID = "HP_SetTime";
-            ((System.Web.UI.IAttributeAccessor)(@__parser1)).SetAttribute("style", "padding-top: 5px; padding-left: 7px;");
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            HP_SetTime = @__ctrl;
+            @__ctrl.ID = "HP_SetTime";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "padding-top: 5px; padding-left: 7px;");
             System.Web.UI.LiteralControl @__ctrl1;
             System.Web.UI.WebControls.TextBox @__ctrl2;
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__parser1));
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__ctrl1 = this.__BuildControl__control1043();
             @__parser.AddParsedSubObject(@__ctrl1);
             @__ctrl2 = this.__BuildControl__control1044();
             @__parser.AddParsedSubObject(@__ctrl2);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         212299,
                         250,
                         false});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1045() {
             System.Web.UI.LiteralControl @__ctrl;
-            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("\r\n                        ");
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                        ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         212549,
                         26,
                         true});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1046() {
             System.Web.UI.LiteralControl @__ctrl;
-            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("\r\nWeak passwords, hide after (seconds):&nbsp;");
+            @__ctrl = new System.Web.UI.LiteralControl("\r\nWeak passwords, hide after (seconds):&nbsp;");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         212665,
                         45,
                         true});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControl__control1047() {
             System.Web.UI.WebControls.TextBox @__ctrl;
-            System.Web.UI.WebControls.TextBox @__parser1 = new System.Web.UI.WebControls.TextBox();
-            @__parser1.ApplyStyleSheetSkin(this);
-            @__parser1.MaxLength = 5;
-            @__parser1.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
-            @__parser1.Text = "10";
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.MaxLength = 5;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Text = "10";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         212710,
                         85,
                         false});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1048() {
             System.Web.UI.LiteralControl @__ctrl;
-            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("<br />\r\nAverage passwords, hide after (seconds):&nbsp;");
+            @__ctrl = new System.Web.UI.LiteralControl("<br />\r\nAverage passwords, hide after (seconds):&nbsp;");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         212795,
                         54,
                         true});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControl__control1049() {
             System.Web.UI.WebControls.TextBox @__ctrl;
-            System.Web.UI.WebControls.TextBox @__parser1 = new System.Web.UI.WebControls.TextBox();
-            @__parser1.ApplyStyleSheetSkin(this);
-            @__parser1.MaxLength = 5;
-            @__parser1.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
-            @__parser1.Text = "20";
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.MaxLength = 5;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Text = "20";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         212849,
                         85,
                         false});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1050() {
             System.Web.UI.LiteralControl @__ctrl;
-            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("<br />\r\nStrong passwords, hide after (seconds):&nbsp;");
+            @__ctrl = new System.Web.UI.LiteralControl("<br />\r\nStrong passwords, hide after (seconds):&nbsp;");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         212934,
                         53,
                         true});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControl__control1051() {
             System.Web.UI.WebControls.TextBox @__ctrl;
-            System.Web.UI.WebControls.TextBox @__parser1 = new System.Web.UI.WebControls.TextBox();
-            @__parser1.ApplyStyleSheetSkin(this);
-            @__parser1.MaxLength = 5;
-            @__parser1.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
-            @__parser1.Text = "30";
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.MaxLength = 5;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Text = "30";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         212987,
                         85,
                         false});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlHP_Complexity() {
             System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
-            System.Web.UI.HtmlControls.HtmlGenericControl @__parser1 = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
-            HP_Complexity = @__parser1;
-            @__parser1.ID = "HP_Complexity";
-            ((System.Web.UI.IAttributeAccessor)(@__parser1)).SetAttribute("style", "padding-top: 5px; padding-left: 7px; display: none;");
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            HP_Complexity = @__ctrl;
+            @__ctrl.ID = "HP_Complexity";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "padding-top: 5px; padding-left: 7px; display: none;");
             System.Web.UI.LiteralControl @__ctrl1;
             System.Web.UI.WebControls.TextBox @__ctrl2;
             System.Web.UI.LiteralControl @__ctrl3;
             System.Web.UI.WebControls.TextBox @__ctrl4;
             System.Web.UI.LiteralControl @__ctrl5;
             System.Web.UI.WebControls.TextBox @__ctrl6;
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__parser1));
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__ctrl1 = this.__BuildControl__control1046();
             @__parser.AddParsedSubObject(@__ctrl1);
             @__ctrl2 = this.__BuildControl__control1047();
@@ -252,254 +239,239 @@ namespace ASP {
             @__ctrl6 = this.__BuildControl__control1051();
             @__parser.AddParsedSubObject(@__ctrl6);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         212575,
                         503,
                         false});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1052() {
             System.Web.UI.LiteralControl @__ctrl;
-            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("\r\n                        ");
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                        ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         213078,
                         26,
                         true});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1053() {
             System.Web.UI.LiteralControl @__ctrl;
-            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("\r\nPasswords up to&nbsp;");
+            @__ctrl = new System.Web.UI.LiteralControl("\r\nPasswords up to&nbsp;");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         213194,
                         23,
                         true});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControlLengthValue1() {
             System.Web.UI.WebControls.TextBox @__ctrl;
-            System.Web.UI.WebControls.TextBox @__parser1 = new System.Web.UI.WebControls.TextBox();
-            LengthValue1 = @__parser1;
-            @__parser1.ApplyStyleSheetSkin(this);
-            @__parser1.ID = "LengthValue1";
-            @__parser1.MaxLength = 3;
-            @__parser1.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
-            @__parser1.Text = "10";
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            LengthValue1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "LengthValue1";
+            @__ctrl.MaxLength = 3;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Text = "10";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         213217,
                         97,
                         false});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1054() {
             System.Web.UI.LiteralControl @__ctrl;
-            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("&nbsp;characters long, hide after&nbsp;");
+            @__ctrl = new System.Web.UI.LiteralControl("&nbsp;characters long, hide after&nbsp;");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         213314,
                         39,
                         true});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControlHideIn1() {
             System.Web.UI.WebControls.TextBox @__ctrl;
-            System.Web.UI.WebControls.TextBox @__parser1 = new System.Web.UI.WebControls.TextBox();
-            HideIn1 = @__parser1;
-            @__parser1.ApplyStyleSheetSkin(this);
-            @__parser1.ID = "HideIn1";
-            @__parser1.MaxLength = 5;
-            @__parser1.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
-            @__parser1.Text = "10";
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            HideIn1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "HideIn1";
+            @__ctrl.MaxLength = 5;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Text = "10";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         213353,
                         92,
                         false});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1055() {
             System.Web.UI.LiteralControl @__ctrl;
-            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("&nbsp;seconds<br />\r\nPasswords up to&nbsp;");
+            @__ctrl = new System.Web.UI.LiteralControl("&nbsp;seconds<br />\r\nPasswords up to&nbsp;");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         213445,
                         42,
                         true});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControlLengthValue2() {
             System.Web.UI.WebControls.TextBox @__ctrl;
-            System.Web.UI.WebControls.TextBox @__parser1 = new System.Web.UI.WebControls.TextBox();
-            LengthValue2 = @__parser1;
-            @__parser1.ApplyStyleSheetSkin(this);
-            @__parser1.ID = "LengthValue2";
-            @__parser1.MaxLength = 3;
-            @__parser1.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
-            @__parser1.Text = "20";
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            LengthValue2 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "LengthValue2";
+            @__ctrl.MaxLength = 3;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Text = "20";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         213487,
                         97,
                         false});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1056() {
             System.Web.UI.LiteralControl @__ctrl;
-            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("&nbsp;characters long, hide after&nbsp;");
+            @__ctrl = new System.Web.UI.LiteralControl("&nbsp;characters long, hide after&nbsp;");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         213584,
                         39,
                         true});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControlHideIn2() {
             System.Web.UI.WebControls.TextBox @__ctrl;
-            System.Web.UI.WebControls.TextBox @__parser1 = new System.Web.UI.WebControls.TextBox();
-            HideIn2 = @__parser1;
-            @__parser1.ApplyStyleSheetSkin(this);
-            @__parser1.ID = "HideIn2";
-            @__parser1.MaxLength = 5;
-            @__parser1.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
-            @__parser1.Text = "20";
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            HideIn2 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "HideIn2";
+            @__ctrl.MaxLength = 5;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Text = "20";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         213623,
                         92,
                         false});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1057() {
             System.Web.UI.LiteralControl @__ctrl;
-            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("&nbsp;seconds<br />\r\nPasswords up to&nbsp;");
+            @__ctrl = new System.Web.UI.LiteralControl("&nbsp;seconds<br />\r\nPasswords up to&nbsp;");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         213715,
                         42,
                         true});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControlLengthValue3() {
             System.Web.UI.WebControls.TextBox @__ctrl;
-            System.Web.UI.WebControls.TextBox @__parser1 = new System.Web.UI.WebControls.TextBox();
-            LengthValue3 = @__parser1;
-            @__parser1.ApplyStyleSheetSkin(this);
-            @__parser1.ID = "LengthValue3";
-            @__parser1.MaxLength = 3;
-            @__parser1.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
-            @__parser1.Text = "30";
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            LengthValue3 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "LengthValue3";
+            @__ctrl.MaxLength = 3;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Text = "30";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         213757,
                         97,
                         false});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1058() {
             System.Web.UI.LiteralControl @__ctrl;
-            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("&nbsp;characters long, hide after&nbsp;");
+            @__ctrl = new System.Web.UI.LiteralControl("&nbsp;characters long, hide after&nbsp;");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         213854,
                         39,
                         true});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControlHideIn3() {
             System.Web.UI.WebControls.TextBox @__ctrl;
-            System.Web.UI.WebControls.TextBox @__parser1 = new System.Web.UI.WebControls.TextBox();
-            HideIn3 = @__parser1;
-            @__parser1.ApplyStyleSheetSkin(this);
-            @__parser1.ID = "HideIn3";
-            @__parser1.MaxLength = 5;
-            @__parser1.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
-            @__parser1.Text = "30";
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            HideIn3 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "HideIn3";
+            @__ctrl.MaxLength = 5;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Text = "30";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         213893,
                         92,
                         false});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1059() {
             System.Web.UI.LiteralControl @__ctrl;
-            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("&nbsp;seconds\r\n");
+            @__ctrl = new System.Web.UI.LiteralControl("&nbsp;seconds\r\n");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         213985,
                         15,
                         true});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlHP_Length() {
             System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
-            System.Web.UI.HtmlControls.HtmlGenericControl @__parser1 = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
-            HP_Length = @__parser1;
-            @__parser1.ID = "HP_Length";
-            ((System.Web.UI.IAttributeAccessor)(@__parser1)).SetAttribute("style", "padding-top: 5px; padding-left: 7px; display: none;");
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            HP_Length = @__ctrl;
+            @__ctrl.ID = "HP_Length";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "padding-top: 5px; padding-left: 7px; display: none;");
             System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = this.__BuildControl__control1053();
             System.Web.UI.WebControls.TextBox @__ctrl2;
@@ -514,7 +486,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl11;
             System.Web.UI.WebControls.TextBox @__ctrl12;
             System.Web.UI.LiteralControl @__ctrl13;
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__parser1));
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
             @__ctrl6 = this.__BuildControlLengthValue1();
             @__parser.AddParsedSubObject(@__ctrl6);
@@ -541,36 +513,34 @@ namespace ASP {
             @__ctrl5 = this.__BuildControl__control1059();
             @__parser.AddParsedSubObject(@__ctrl5);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         213104,
                         2810,
                         false});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1060() {
             System.Web.UI.LiteralControl @__ctrl;
-            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("\r\n                    </div>\r\n\r\n                 ");
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                    </div>\r\n\r\n                 ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         215914,
                         49,
                         true});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private Telerik.Web.UI.RadPageView __BuildControlPasswordOptionsPage() {
             Telerik.Web.UI.RadPageView @__ctrl;
-            Telerik.Web.UI.RadPageView @__parser1 = new Telerik.Web.UI.RadPageView();
-            PasswordOptionsPage = @__parser1;
-            @__parser1.ApplyStyleSheetSkin(this);
-            @__parser1.ID = "PasswordOptionsPage";
+            @__ctrl = new Telerik.Web.UI.RadPageView();
+            PasswordOptionsPage = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PasswordOptionsPage";
             System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = this.__BuildControl__control984();
             System.Web.UI.WebControls.RadioButtonList @__ctrl2;
@@ -613,7 +583,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl39;
             System.Web.UI.WebControls.RadioButtonList @__ctrl40;
             System.Web.UI.LiteralControl @__ctrl41;
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__parser1));
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
             @__ctrl12 = this.__BuildControlImage7();
             @__parser.AddParsedSubObject(@__ctrl12);
@@ -696,33 +666,31 @@ namespace ASP {
             @__ctrl23 = this.__BuildControl__control1060();
             @__parser.AddParsedSubObject(@__ctrl23);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         201204,
                         14781,
                         false});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1061() {
             System.Web.UI.LiteralControl @__ctrl;
-            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("\r\n                <!-- End of Password Options Tab -->\r\n                \r\n                 <!-- Beginning of Password Reset Options Tab -->\r\n                ");
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                <!-- End of Password Options Tab -->\r\n                \r\n                 <!-- Beginning of Password Reset Options Tab -->\r\n                ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         215985,
                         157,
                         true});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1062() {
             System.Web.UI.LiteralControl @__ctrl;
-            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("\r\n                    <div style=\"padding: 10px;\">\r\n                    <br />\r\n                    Please specify appropriate settings for resetting passwords in Active Directory, " +
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                    <div style=\"padding: 10px;\">\r\n                    <br />\r\n                    Please specify appropriate settings for resetting passwords in Active Directory, " +
                     "and also who is allowed to check/uncheck the \'Password Reset\' option for Password" +
                     " Lists.\r\n                    <br /><br />\r\n\r\n                        <fieldset style=" +
                     "\"height: 100%;\">\r\n                            <legend class=\"title\">Active Directory Acc" +
@@ -733,33 +701,30 @@ namespace ASP {
                     "alidate the passwords match before allowing a password to be changed:</strong>&nbsp" +
                     ";<br />\r\n                            ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         216201,
                         892,
                         true});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.ListItem __BuildControl__control1064() {
             System.Web.UI.WebControls.ListItem @__ctrl;
-            System.Web.UI.WebControls.ListItem @__parser1 = new System.Web.UI.WebControls.ListItem();
-            @__parser1.Value = "True";
-            @__parser1.Selected = true;
-            @__parser1.Text = "Yes";
-            @__ctrl = @__parser1;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "Yes";
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.ListItem __BuildControl__control1065() {
             System.Web.UI.WebControls.ListItem @__ctrl;
-            System.Web.UI.WebControls.ListItem @__parser1 = new System.Web.UI.WebControls.ListItem();
-            @__parser1.Value = "False";
-            @__parser1.Text = "No";
-            @__ctrl = @__parser1;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
             return @__ctrl;
         }
         
@@ -776,56 +741,52 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.RadioButtonList __BuildControlValidateADPasswordsInSync() {
             System.Web.UI.WebControls.RadioButtonList @__ctrl;
-            System.Web.UI.WebControls.RadioButtonList @__parser1 = new System.Web.UI.WebControls.RadioButtonList();
-            ValidateADPasswordsInSync = @__parser1;
-            @__parser1.ApplyStyleSheetSkin(this);
-            @__parser1.ID = "ValidateADPasswordsInSync";
-            @__parser1.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
-            this.__BuildControl__control1063(@__parser1.Items);
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            ValidateADPasswordsInSync = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ValidateADPasswordsInSync";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control1063(@__ctrl.Items);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         217093,
                         322,
                         false});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1066() {
             System.Web.UI.LiteralControl @__ctrl;
-            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("\r\n\r\n                            <br />\r\n\r\n                            <strong>En" +
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n\r\n                            <br />\r\n\r\n                            <strong>En" +
                     "able the Password List setting of \'Show Active Directory Actions for Passwords w" +
                     "hich are enabled for Reset\':</strong>&nbsp;<br />\r\n                            ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         217415,
                         239,
                         true});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.ListItem __BuildControl__control1068() {
             System.Web.UI.WebControls.ListItem @__ctrl;
-            System.Web.UI.WebControls.ListItem @__parser1 = new System.Web.UI.WebControls.ListItem();
-            @__parser1.Value = "True";
-            @__parser1.Selected = true;
-            @__parser1.Text = "Yes";
-            @__ctrl = @__parser1;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "Yes";
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.ListItem __BuildControl__control1069() {
             System.Web.UI.WebControls.ListItem @__ctrl;
-            System.Web.UI.WebControls.ListItem @__parser1 = new System.Web.UI.WebControls.ListItem();
-            @__parser1.Value = "False";
-            @__parser1.Text = "No";
-            @__ctrl = @__parser1;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
             return @__ctrl;
         }
         
@@ -842,63 +803,60 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.RadioButtonList __BuildControlAllowADActions() {
             System.Web.UI.WebControls.RadioButtonList @__ctrl;
-            System.Web.UI.WebControls.RadioButtonList @__parser1 = new System.Web.UI.WebControls.RadioButtonList();
-            AllowADActions = @__parser1;
-            @__parser1.ApplyStyleSheetSkin(this);
-            @__parser1.ID = "AllowADActions";
-            @__parser1.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
-            this.__BuildControl__control1067(@__parser1.Items);
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            AllowADActions = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AllowADActions";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control1067(@__ctrl.Items);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         217654,
                         311,
                         false});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1070() {
             System.Web.UI.LiteralControl @__ctrl;
-            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("\r\n\r\n                            <br />\r\n                                 \r\n         " +
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n\r\n                            <br />\r\n                                 \r\n         " +
                     "                         <strong>After an Active Directory account password is u" +
                     "pdated, wait for the following time period before starting any associated Passwo" +
                     "rd Reset Tasks (Dependencies):</strong>\r\n                                 <br />" +
                     "\r\n                                 ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         217965,
                         359,
                         true});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControlDelayPasswordResetTasks() {
             System.Web.UI.WebControls.TextBox @__ctrl;
-            System.Web.UI.WebControls.TextBox @__parser1 = new System.Web.UI.WebControls.TextBox();
-            DelayPasswordResetTasks = @__parser1;
-            @__parser1.ApplyStyleSheetSkin(this);
-            @__parser1.ID = "DelayPasswordResetTasks";
-            @__parser1.MaxLength = 100;
-            @__parser1.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            DelayPasswordResetTasks = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "DelayPasswordResetTasks";
+            @__ctrl.MaxLength = 100;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         218324,
                         101,
                         false});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1071() {
             System.Web.UI.LiteralControl @__ctrl;
-            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl(" second(s)\r\n                                 <br />                               \r\n       " +
+            @__ctrl = new System.Web.UI.LiteralControl(" second(s)\r\n                                 <br />                               \r\n       " +
                     "                     </div>\r\n                        </fieldset>\r\n\r\n           " +
                     "         <br />\r\n\r\n                         <fieldset style=\"height: 100%;\">\r\n    " +
                     "                        <legend class=\"title\">Miscellaneous Settings</legend>\r\n   " +
@@ -907,32 +865,29 @@ namespace ASP {
                     "d to perform Password Resets:</strong>\r\n                                <br />\r" +
                     "\n                                ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         218425,
                         607,
                         true});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.ListItem __BuildControl__control1073() {
             System.Web.UI.WebControls.ListItem @__ctrl;
-            System.Web.UI.WebControls.ListItem @__parser1 = new System.Web.UI.WebControls.ListItem();
-            @__parser1.Value = "True";
-            @__parser1.Text = "Shared Password Lists";
-            @__ctrl = @__parser1;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Shared Password Lists";
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.ListItem __BuildControl__control1074() {
             System.Web.UI.WebControls.ListItem @__ctrl;
-            System.Web.UI.WebControls.ListItem @__parser1 = new System.Web.UI.WebControls.ListItem();
-            @__parser1.Value = "False";
-            @__parser1.Text = "Private Password Lists";
-            @__ctrl = @__parser1;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "Private Password Lists";
             return @__ctrl;
         }
         
@@ -949,83 +904,79 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.CheckBoxList __BuildControlAPREnabled() {
             System.Web.UI.WebControls.CheckBoxList @__ctrl;
-            System.Web.UI.WebControls.CheckBoxList @__parser1 = new System.Web.UI.WebControls.CheckBoxList();
-            APREnabled = @__parser1;
-            @__parser1.ApplyStyleSheetSkin(this);
-            @__parser1.ID = "APREnabled";
-            @__parser1.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
-            @__parser1.AutoPostBack = true;
-            this.__BuildControl__control1072(@__parser1.Items);
+            @__ctrl = new System.Web.UI.WebControls.CheckBoxList();
+            APREnabled = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "APREnabled";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            @__ctrl.AutoPostBack = true;
+            this.__BuildControl__control1072(@__ctrl.Items);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         219032,
                         355,
                         false});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1075() {
             System.Web.UI.LiteralControl @__ctrl;
-            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("\r\n\r\n                                <br />\r\n                                    \r\n        " +
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n\r\n                                <br />\r\n                                    \r\n        " +
                     "                         <strong>Path to where you have installed the Oracle Data" +
                     " Access Components (ODAC):</strong>\r\n                                 <br />\r\n " +
                     "                                ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         219387,
                         282,
                         true});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControlODPNETFolder() {
             System.Web.UI.WebControls.TextBox @__ctrl;
-            System.Web.UI.WebControls.TextBox @__parser1 = new System.Web.UI.WebControls.TextBox();
-            ODPNETFolder = @__parser1;
-            @__parser1.ApplyStyleSheetSkin(this);
-            @__parser1.ID = "ODPNETFolder";
-            @__parser1.MaxLength = 255;
-            @__parser1.Width = new System.Web.UI.WebControls.Unit(300D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            ODPNETFolder = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ODPNETFolder";
+            @__ctrl.MaxLength = 255;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(300D, System.Web.UI.WebControls.UnitType.Pixel);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         219669,
                         90,
                         false});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1076() {
             System.Web.UI.LiteralControl @__ctrl;
-            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("\r\n                                 <br />                               \r\n       " +
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                 <br />                               \r\n       " +
                     "                     </div>\r\n                        </fieldset>\r\n            " +
                     "              \r\n                            <br />\r\n                    </div>\r\n " +
                     "                ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         219759,
                         255,
                         true});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private Telerik.Web.UI.RadPageView __BuildControlPasswordResetPage() {
             Telerik.Web.UI.RadPageView @__ctrl;
-            Telerik.Web.UI.RadPageView @__parser1 = new Telerik.Web.UI.RadPageView();
-            PasswordResetPage = @__parser1;
-            @__parser1.ApplyStyleSheetSkin(this);
-            @__parser1.ID = "PasswordResetPage";
+            @__ctrl = new Telerik.Web.UI.RadPageView();
+            PasswordResetPage = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PasswordResetPage";
             System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = this.__BuildControl__control1062();
             System.Web.UI.WebControls.RadioButtonList @__ctrl2;
@@ -1038,7 +989,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl9;
             System.Web.UI.WebControls.TextBox @__ctrl10;
             System.Web.UI.LiteralControl @__ctrl11;
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__parser1));
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
             @__ctrl2 = this.__BuildControlValidateADPasswordsInSync();
             @__parser.AddParsedSubObject(@__ctrl2);
@@ -1061,34 +1012,32 @@ namespace ASP {
             @__ctrl11 = this.__BuildControl__control1076();
             @__parser.AddParsedSubObject(@__ctrl11);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         216142,
                         3894,
                         false});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1077() {
             System.Web.UI.LiteralControl @__ctrl;
-            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("\r\n                <!-- End of Password Reset Options Tab -->\r\n\r\n                <!--" +
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                <!-- End of Password Reset Options Tab -->\r\n\r\n                <!--" +
                     " Beginning of Proxy & Syslog Servers Tab -->\r\n                ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         220036,
                         146,
                         true});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1078() {
             System.Web.UI.LiteralControl @__ctrl;
-            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("\r\n                    <div style=\"padding: 10px;\">\r\n                        <br />\r\n\r\n " +
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                    <div style=\"padding: 10px;\">\r\n                        <br />\r\n\r\n " +
                     "                        <fieldset style=\"height: 100%;\">\r\n                          " +
                     "  <legend class=\"title\">Syslog Server Details</legend>\r\n                          " +
                     "   <div style=\"padding: 10px;\">\r\n                        If you would like to send" +
@@ -1103,38 +1052,36 @@ namespace ASP {
                     "                     <td style=\"height: 25px; vertical-align: top;\">\r\n            " +
                     "                    ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         220239,
                         1092,
                         true});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControlSyslogServer() {
             System.Web.UI.WebControls.TextBox @__ctrl;
-            System.Web.UI.WebControls.TextBox @__parser1 = new System.Web.UI.WebControls.TextBox();
-            SyslogServer = @__parser1;
-            @__parser1.ApplyStyleSheetSkin(this);
-            @__parser1.ID = "SyslogServer";
-            @__parser1.MaxLength = 100;
-            @__parser1.Width = new System.Web.UI.WebControls.Unit(170D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            SyslogServer = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SyslogServer";
+            @__ctrl.MaxLength = 100;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(170D, System.Web.UI.WebControls.UnitType.Pixel);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         221331,
                         90,
                         false});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1079() {
             System.Web.UI.LiteralControl @__ctrl;
-            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("\r\n                            </td>\r\n                        </tr>\r\n    " +
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                            </td>\r\n                        </tr>\r\n    " +
                     "                    <tr>\r\n                            <td style=\"width: 120p" +
                     "x; height: 25px; vertical-align: top;\">\r\n                                Port Num" +
                     "ber:\r\n                            </td>\r\n                            <td style=" +
@@ -1142,39 +1089,37 @@ namespace ASP {
                     "</td>\r\n                            <td style=\"height: 25px; vertical-align: top;" +
                     "\">\r\n                                ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         221421,
                         504,
                         true});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControlSyslogServerPort() {
             System.Web.UI.WebControls.TextBox @__ctrl;
-            System.Web.UI.WebControls.TextBox @__parser1 = new System.Web.UI.WebControls.TextBox();
-            SyslogServerPort = @__parser1;
-            @__parser1.ApplyStyleSheetSkin(this);
-            @__parser1.ID = "SyslogServerPort";
-            @__parser1.MaxLength = 100;
-            @__parser1.Width = new System.Web.UI.WebControls.Unit(170D, System.Web.UI.WebControls.UnitType.Pixel);
-            @__parser1.Text = "514";
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            SyslogServerPort = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SyslogServerPort";
+            @__ctrl.MaxLength = 100;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(170D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Text = "514";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         221925,
                         97,
                         false});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1080() {
             System.Web.UI.LiteralControl @__ctrl;
-            System.Web.UI.LiteralControl @__parser1 = new System.Web.UI.LiteralControl("\r\n                            </td>\r\n                        </tr><tr>\r\n       " +
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                            </td>\r\n                        </tr><tr>\r\n       " +
                     "                     <td style=\"width: 120px; height: 25px; vertical-align: top" +
                     ";\">\r\n                                Date Formatting:\r\n                            </" +
                     "td>\r\n                            <td style=\"width: 15px; height: 25px; vertical-" +
@@ -1182,12 +1127,11 @@ namespace ASP {
                     "d style=\"height: 25px; vertical-align: top;\">\r\n                                " +
                     "");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__parser1,
+                        @__ctrl,
                         null,
                         222022,
                         482,
                         true});
-            @__ctrl = @__parser1;
             return @__ctrl;
         }
     }
