@@ -196,8 +196,7 @@ namespace ASP
             this.SelfDestructDefaultPassphrase = __ctrl;
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "SelfDestructDefaultPassphrase";
-            System.Web.UI.WebControls.Unit __ctrl1 = new System.Web.UI.WebControls.Unit(460, System.Web.UI.WebControls.UnitType.Pixel);
-            __ctrl.Width = __ctrl1;
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(460, System.Web.UI.WebControls.UnitType.Pixel);
             this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 233747, 89, false });
             return __ctrl;
         }
@@ -241,8 +240,7 @@ namespace ASP
             this.SelfDestructURL = __ctrl;
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "SelfDestructURL";
-            System.Web.UI.WebControls.Unit __ctrl1 = new System.Web.UI.WebControls.Unit(460, System.Web.UI.WebControls.UnitType.Pixel);
-            __ctrl.Width = __ctrl1;
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(460, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.MaxLength = 100;
             this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 234493, 91, false });
             return __ctrl;
@@ -287,8 +285,7 @@ namespace ASP
             this.SelfDestructEncryptionKey = __ctrl;
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "SelfDestructEncryptionKey";
-            System.Web.UI.WebControls.Unit __ctrl1 = new System.Web.UI.WebControls.Unit(460, System.Web.UI.WebControls.UnitType.Pixel);
-            __ctrl.Width = __ctrl1;
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(460, System.Web.UI.WebControls.UnitType.Pixel);
             this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 235240, 85, false });
             return __ctrl;
         }
@@ -472,10 +469,8 @@ namespace ASP
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "SelfDestructCSSFile";
             __ctrl.Skin = "Metro";
-            System.Web.UI.WebControls.Unit __ctrl1 = new System.Web.UI.WebControls.Unit(180, System.Web.UI.WebControls.UnitType.Pixel);
-            __ctrl.Width = __ctrl1;
-            System.Web.UI.WebControls.Unit __ctrl2 = new System.Web.UI.WebControls.Unit(220, System.Web.UI.WebControls.UnitType.Pixel);
-            __ctrl.MaxHeight = __ctrl2;
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(180, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.MaxHeight = new System.Web.UI.WebControls.Unit(220, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.AutoPostBack = true;
             ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("style", "margin-bottom: 3px !important;");
             this.__BuildControl__control1120(__ctrl.Items);
@@ -504,8 +499,7 @@ namespace ASP
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control1131(Telerik.Web.UI.ImageGalleryImageAreaSettings __ctrl)
         {
-            System.Web.UI.WebControls.Unit __ctrl1 = new System.Web.UI.WebControls.Unit(500, System.Web.UI.WebControls.UnitType.Pixel);
-            __ctrl.Height = __ctrl1;
+            __ctrl.Height = new System.Web.UI.WebControls.Unit(500, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.ShowNextPrevImageButtons = false;
         }
 
