@@ -20,7 +20,7 @@ namespace ASP
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
             @__ctrl.Text = "\r\n<div style=\"padding: 10px;\">\r\n<br />\r\nPlease select appropriate options for Password Lists in Passwordstate.<br /><br /><br />\r\n<strong>Allow users to export the contents of Private Password Lists:</strong><br />\r\n";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 162298, 216, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 162298, 216, true);
             return @__ctrl;
         }
         
@@ -62,7 +62,7 @@ namespace ASP
             @__ctrl.ID = "ExportPrivatePasswordLists";
             @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
             this.__BuildControl__control724(@__ctrl.Items);
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 162514, 316, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 162514, 316, false);
             return @__ctrl;
         }
         
@@ -71,7 +71,7 @@ namespace ASP
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
             @__ctrl.Text = "\r\n<br /><br />\r\n<strong>Allow users to export the contents of Shared Password Lists:</strong><br />\r\n";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 162830, 101, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 162830, 101, true);
             return @__ctrl;
         }
         
@@ -113,7 +113,7 @@ namespace ASP
             @__ctrl.ID = "ExportSharedPasswordLists";
             @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
             this.__BuildControl__control728(@__ctrl.Items);
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 162931, 316, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 162931, 316, false);
             return @__ctrl;
         }
         
@@ -122,7 +122,7 @@ namespace ASP
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
             @__ctrl.Text = "\r\n<br /><br />\r\n<strong>When exporting or importing Password Lists, use the following code page for the file:</strong><br />\r\n";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 163247, 126, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 163247, 126, true);
             return @__ctrl;
         }
         
@@ -133,7 +133,7 @@ namespace ASP
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.Text = "Unicode (UTF-8)";
             @__ctrl.Value = "65001";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 163473, 76, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 163473, 76, false);
             return @__ctrl;
         }
         
@@ -144,7 +144,7 @@ namespace ASP
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.Text = "Western European (Windows)";
             @__ctrl.Value = "1252";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 163543, 86, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 163543, 86, false);
             return @__ctrl;
         }
         
@@ -155,7 +155,7 @@ namespace ASP
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.Text = "Unicode";
             @__ctrl.Value = "1200";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 163613, 67, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 163613, 67, false);
             return @__ctrl;
         }
         
@@ -166,7 +166,7 @@ namespace ASP
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.Text = "US-ASCII";
             @__ctrl.Value = "20127";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 163683, 69, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 163683, 69, false);
             return @__ctrl;
         }
         
@@ -177,7 +177,7 @@ namespace ASP
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.Text = "Western European (ISO)";
             @__ctrl.Value = "28591";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 163753, 83, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 163753, 83, false);
             return @__ctrl;
         }
         
@@ -211,7 +211,7 @@ namespace ASP
             @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(300D, global::System.Web.UI.WebControls.UnitType.Pixel);
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "padding-top: 10px;");
             this.__BuildControl__control732(@__ctrl.Items);
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 163373, 22110, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 163373, 22110, false);
             return @__ctrl;
         }
         
@@ -220,7 +220,7 @@ namespace ASP
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
             @__ctrl.Text = "\r\n<br /><br />\r\n<strong>To add a nested Password List, users need the following permissions to the parent Password List:</strong><br />\r\n";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 185483, 137, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 185483, 137, true);
             return @__ctrl;
         }
         
@@ -262,7 +262,7 @@ namespace ASP
             @__ctrl.ID = "CreatePLParentAccess";
             @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
             this.__BuildControl__control876(@__ctrl.Items);
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 185620, 404, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 185620, 404, false);
             return @__ctrl;
         }
         
@@ -271,7 +271,7 @@ namespace ASP
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
             @__ctrl.Text = "\r\n<br /><br />\r\n<strong>Allow users with Modify permissions to a Password List to:</strong><br />\r\n";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 186024, 99, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 186024, 99, true);
             return @__ctrl;
         }
         
@@ -326,7 +326,7 @@ namespace ASP
             @__ctrl.ID = "ModifyPermission";
             @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
             this.__BuildControl__control880(@__ctrl.Items);
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 186123, 404, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 186123, 404, false);
             return @__ctrl;
         }
         
@@ -335,7 +335,7 @@ namespace ASP
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
             @__ctrl.Text = "\r\n<br /><br />\r\n<strong>Prevent Security Administrators from changing permissions of Password Lists they have no access to:</strong><br />\r\n";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 186527, 140, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 186527, 140, true);
             return @__ctrl;
         }
         
@@ -377,7 +377,7 @@ namespace ASP
             @__ctrl.ID = "PreventSecAdminPLPermissions";
             @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
             this.__BuildControl__control885(@__ctrl.Items);
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 186667, 316, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 186667, 316, false);
             return @__ctrl;
         }
         
@@ -386,7 +386,7 @@ namespace ASP
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
             @__ctrl.Text = "\r\n<br /><br />\r\n<strong>When a user adds a Password List Template, give them Administrator permissions to it:</strong><br />\r\n";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 186983, 126, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 186983, 126, true);
             return @__ctrl;
         }
         
@@ -428,7 +428,7 @@ namespace ASP
             @__ctrl.ID = "AddCreatorToTemplatePermissions";
             @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
             this.__BuildControl__control889(@__ctrl.Items);
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 187109, 316, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 187109, 316, false);
             return @__ctrl;
         }
         
@@ -437,7 +437,7 @@ namespace ASP
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
             @__ctrl.Text = "\r\n<br /><br />\r\n<strong>Hide the in-built Password List Templates:</strong><br />\r\n";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 187425, 83, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 187425, 83, true);
             return @__ctrl;
         }
         
@@ -479,7 +479,7 @@ namespace ASP
             @__ctrl.ID = "HideInbuiltTemplates";
             @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
             this.__BuildControl__control893(@__ctrl.Items);
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 187508, 316, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 187508, 316, false);
             return @__ctrl;
         }
         
@@ -488,7 +488,7 @@ namespace ASP
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
             @__ctrl.Text = "\r\n<br /><br />\r\n<strong>When applying a Template to a Password List, copy the following fields from the Template:</strong><br />\r\n";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 187824, 130, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 187824, 130, true);
             return @__ctrl;
         }
         
@@ -531,7 +531,7 @@ namespace ASP
             @__ctrl.ID = "CopyTemplateFields";
             @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
             this.__BuildControl__control897(@__ctrl.Items);
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 187954, 404, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 187954, 404, false);
             return @__ctrl;
         }
         
@@ -540,7 +540,7 @@ namespace ASP
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
             @__ctrl.Text = "\r\n<br /><br />\r\n<strong>Show all Password List Templates to all users, not only those they have access to:</strong><br />\r\n";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 188358, 123, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 188358, 123, true);
             return @__ctrl;
         }
         
@@ -582,7 +582,7 @@ namespace ASP
             @__ctrl.ID = "ShowAllTemplates";
             @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
             this.__BuildControl__control901(@__ctrl.Items);
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 188481, 316, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 188481, 316, false);
             return @__ctrl;
         }
         
@@ -591,7 +591,7 @@ namespace ASP
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
             @__ctrl.Text = "\r\n<br /><br />\r\n<strong>Allow the image of a Password List linked to a Template to be changed:</strong><br />\r\n";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 188797, 111, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 188797, 111, true);
             return @__ctrl;
         }
         
@@ -633,7 +633,7 @@ namespace ASP
             @__ctrl.ID = "AllowImageChangeLinkingTemplate";
             @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
             this.__BuildControl__control905(@__ctrl.Items);
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 188908, 316, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 188908, 316, false);
             return @__ctrl;
         }
         
@@ -642,7 +642,7 @@ namespace ASP
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
             @__ctrl.Text = "\r\n<br /><br />\r\n<strong>Allow users to change the settings of new Shared Password Lists added from a Template:</strong><br />\r\n";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 189224, 127, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 189224, 127, true);
             return @__ctrl;
         }
         
@@ -684,7 +684,7 @@ namespace ASP
             @__ctrl.ID = "OverrideNewSharedPasswordListSettings";
             @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
             this.__BuildControl__control909(@__ctrl.Items);
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 189351, 316, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 189351, 316, false);
             return @__ctrl;
         }
         
@@ -693,7 +693,7 @@ namespace ASP
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
             @__ctrl.Text = "\r\n<br /><br />\r\n<strong>Allow users to change the settings of new Private Password Lists added from a Template:</strong><br />\r\n";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 189667, 128, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 189667, 128, true);
             return @__ctrl;
         }
         
@@ -735,7 +735,7 @@ namespace ASP
             @__ctrl.ID = "OverrideNewPrivatePasswordListSettings";
             @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
             this.__BuildControl__control913(@__ctrl.Items);
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 189795, 316, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 189795, 316, false);
             return @__ctrl;
         }
         
@@ -744,7 +744,7 @@ namespace ASP
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
             @__ctrl.Text = "\r\n<br /><br />\r\n<strong>When adding a Password List from a Template, link it to the Template by default:</strong><br />\r\n";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 190111, 121, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 190111, 121, true);
             return @__ctrl;
         }
         
@@ -786,7 +786,7 @@ namespace ASP
             @__ctrl.ID = "AutoSelectLinkTemplate";
             @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
             this.__BuildControl__control917(@__ctrl.Items);
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 190232, 316, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 190232, 316, false);
             return @__ctrl;
         }
         
@@ -795,7 +795,7 @@ namespace ASP
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
             @__ctrl.Text = "\r\n<br /><br />\r\n<strong>Allow users to unlink Password Lists from their Template:</strong><br />\r\n";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 190548, 98, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 190548, 98, true);
             return @__ctrl;
         }
         
@@ -837,7 +837,7 @@ namespace ASP
             @__ctrl.ID = "AllowUnlinkingTemplate";
             @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
             this.__BuildControl__control921(@__ctrl.Items);
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 190646, 316, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 190646, 316, false);
             return @__ctrl;
         }
         
@@ -846,7 +846,7 @@ namespace ASP
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
             @__ctrl.Text = "\r\n<br /><br />\r\n<strong>Allow users with View permissions to copy or move password records to other Password Lists:</strong>&nbsp;";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 190962, 130, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 190962, 130, true);
             return @__ctrl;
         }
         
@@ -860,7 +860,7 @@ namespace ASP
             @__ctrl.ImageUrl = "~/images/comment.png";
             @__ctrl.ImageAlign = global::System.Web.UI.WebControls.ImageAlign.AbsMiddle;
             @__ctrl.ToolTip = "Users still need Modify or Administrator permissions to the Password List they copy or move records to.";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 191092, 260, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 191092, 260, false);
             return @__ctrl;
         }
         
@@ -869,7 +869,7 @@ namespace ASP
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
             @__ctrl.Text = "<br />\r\n";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 191352, 8, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 191352, 8, true);
             return @__ctrl;
         }
         
@@ -911,7 +911,7 @@ namespace ASP
             @__ctrl.ID = "CopyMoveForViewAccess";
             @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
             this.__BuildControl__control926(@__ctrl.Items);
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 191360, 316, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 191360, 316, false);
             return @__ctrl;
         }
         
@@ -920,7 +920,7 @@ namespace ASP
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
             @__ctrl.Text = "\r\n<br /><br />\r\n<strong>When copying or moving password records, also list Password Lists the user only has View permissions to:</strong><br />\r\n";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 191676, 145, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 191676, 145, true);
             return @__ctrl;
         }
         
@@ -962,7 +962,7 @@ namespace ASP
             @__ctrl.ID = "CopyMoveViewAllLists";
             @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
             this.__BuildControl__control930(@__ctrl.Items);
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 191821, 316, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 191821, 316, false);
             return @__ctrl;
         }
         
@@ -971,7 +971,7 @@ namespace ASP
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
             @__ctrl.Text = "\r\n<br /><br />\r\n<strong>When searching for users to grant permissions to, only show users who share a security group with you:</strong>&nbsp;";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 192137, 141, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 192137, 141, true);
             return @__ctrl;
         }
         
@@ -985,7 +985,7 @@ namespace ASP
             @__ctrl.ImageUrl = "~/images/comment.png";
             @__ctrl.ImageAlign = global::System.Web.UI.WebControls.ImageAlign.AbsMiddle;
             @__ctrl.ToolTip = "This applies to the user searches on the permission and sharing screens.";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 192278, 260, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 192278, 260, false);
             return @__ctrl;
         }
         
@@ -994,7 +994,7 @@ namespace ASP
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
             @__ctrl.Text = "<br />\r\n";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 192538, 8, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 192538, 8, true);
             return @__ctrl;
         }
         
@@ -1009,7 +1009,7 @@ namespace ASP
             @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(225D, global::System.Web.UI.WebControls.UnitType.Pixel);
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "padding-top: 10px;");
             this.__BuildControl__control974(@__ctrl.Items);
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 199513, 684, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 199513, 684, false);
             return @__ctrl;
         }
         
@@ -1020,7 +1020,7 @@ namespace ASP
             @__ctrl.Text = "\r\n                        <br /><br />\r\n                        <strong>When a Password List is deleted, " +
                 "send an email alert to Security Administrators with the following role:</strong>" +
                 "&nbsp;<br />\r\n                         ";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 200197, 224, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 200197, 224, true);
             return @__ctrl;
         }
         
@@ -1032,7 +1032,7 @@ namespace ASP
             @__ctrl.Text = "All Security Administrators";
             @__ctrl.ImageUrl = "~/images/black-thumbs-up-16.png";
             @__ctrl.Value = "1";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 200612, 115, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 200612, 115, false);
             return @__ctrl;
         }
         
@@ -1044,7 +1044,7 @@ namespace ASP
             @__ctrl.Text = "Password Lists";
             @__ctrl.ImageUrl = "~/images/black-password-lists-16.png";
             @__ctrl.Value = "PL";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 200761, 108, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 200761, 108, false);
             return @__ctrl;
         }
         
@@ -1069,7 +1069,7 @@ namespace ASP
             @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(225D, global::System.Web.UI.WebControls.UnitType.Pixel);
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "padding-top: 10px;");
             this.__BuildControl__control979(@__ctrl.Items);
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 200421, 534, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 200421, 534, false);
             return @__ctrl;
         }
         
@@ -1079,7 +1079,7 @@ namespace ASP
             @__ctrl = new global::System.Web.UI.LiteralControl();
             @__ctrl.Text = "\r\n\r\n                        <br /><br />\r\n                    </div>\r\n\r\n               " +
                 " ";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 200955, 88, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 200955, 88, true);
             return @__ctrl;
         }
         
@@ -1285,7 +1285,7 @@ namespace ASP
             global::System.Web.UI.LiteralControl @__ctrl65;
             @__ctrl65 = this.__BuildControl__control982();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl65);
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 162236, 38829, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 162236, 38829, false);
             return @__ctrl;
         }
         
@@ -1295,7 +1295,7 @@ namespace ASP
             @__ctrl = new global::System.Web.UI.LiteralControl();
             @__ctrl.Text = "\r\n                <!-- End of Password List Options Tab -->\r\n\r\n          " +
                 "      <!-- Beginning of Password Options Tab -->\r\n                ";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 201065, 139, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 201065, 139, true);
             return @__ctrl;
         }
         
@@ -1308,7 +1308,7 @@ namespace ASP
                 "for Password records in Passwordstate.<br /><br /><br />\r\n\r\n              " +
                 "          <strong>Synchronize the \'Deleted\' status of Linked Password" +
                 " records across all affected Password Lists:</strong>&nbsp;";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 201265, 346, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 201265, 346, true);
             return @__ctrl;
         }
         
@@ -1324,7 +1324,7 @@ namespace ASP
             @__ctrl.ToolTip = "This includes deleting and restoring password records, but excludes the option to " +
                 "unlink them. Deleting an entire Password List will not delete linked Passwords i" +
                 "n other Password Lists as well.";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 201611, 299, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 201611, 299, false);
             return @__ctrl;
         }
         
@@ -1333,7 +1333,7 @@ namespace ASP
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
             @__ctrl.Text = "<br />\r\n                        ";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 201910, 32, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 201910, 32, true);
             return @__ctrl;
         }
         
@@ -1375,7 +1375,7 @@ namespace ASP
             @__ctrl.ID = "SyncLinkedPasswordDeleteStatus";
             @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
             this.__BuildControl__control986(@__ctrl.Items);
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 201942, 316, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 201942, 316, false);
             return @__ctrl;
         }
         
@@ -1387,7 +1387,7 @@ namespace ASP
                 "     <strong>Enable the ‘View & Compare History of Changes’ menu op" +
                 "tion for Password records for users who have the following permissions to the " +
                 "Password List:</strong><br />\r\n                        ";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 202258, 269, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 202258, 269, true);
             return @__ctrl;
         }
         
@@ -1441,7 +1441,7 @@ namespace ASP
             @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
             @__ctrl.AutoPostBack = true;
             this.__BuildControl__control990(@__ctrl.Items);
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 202527, 404, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 202527, 404, false);
             return @__ctrl;
         }
         
@@ -1452,7 +1452,7 @@ namespace ASP
             @__ctrl.Text = "\r\n\r\n                        <br /><br />\r\n\r\n              " +
                 "          <strong>On the ‘View & Compare History of Changes’ screen" +
                 " for Password records:</strong><br />\r\n                        ";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 202931, 188, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 202931, 188, true);
             return @__ctrl;
         }
         
@@ -1505,7 +1505,7 @@ namespace ASP
             @__ctrl.ID = "CompareScreenPasswordVisibility";
             @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
             this.__BuildControl__control995(@__ctrl.Items);
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 203119, 466, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 203119, 466, false);
             return @__ctrl;
         }
         
@@ -1516,7 +1516,7 @@ namespace ASP
             @__ctrl.Text = "\r\n\r\n                        <br /><br />\r\n\r\n              " +
                 "          <strong>Prevent users from using their \'Personal\' Password G" +
                 "enerator Policy settings:</strong><br />\r\n                        ";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 203585, 194, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 203585, 194, true);
             return @__ctrl;
         }
         
@@ -1558,7 +1558,7 @@ namespace ASP
             @__ctrl.AutoPostBack = true;
             @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
             this.__BuildControl__control1000(@__ctrl.Items);
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 203779, 313, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 203779, 313, false);
             return @__ctrl;
         }
         
@@ -1571,7 +1571,7 @@ namespace ASP
                 " List is configured for Password Resets, do you want to automatically check the" +
                 " Password Reset and Account Heartbeat checkboxes:</strong><br />\r\n            " +
                 "            ";
-            this.__PageInspector_SetTraceData(((global::System.Web.UI.Control)(@__ctrl)), null, 204092, 291, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 204092, 291, true);
             return @__ctrl;
         }
         
