@@ -650,8 +650,8 @@ namespace ASP
             @__ctrl.ToolsFile = "~/App_Data/RadEditorToolbarBasic.xml";
             @__ctrl.ToolbarMode = global::Telerik.Web.UI.EditorToolbarMode.Default;
             @__ctrl.StripFormattingOnPaste = global::Telerik.Web.UI.EditorStripFormattingOptions.MSWord;
-            @__ctrl.EditModes = ((global::Telerik.Web.UI.EditModes)(((global::Telerik.Web.UI.EditModes)(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(global::System.Enum.ToObject(typeof(global::Telerik.Web.UI.EditModes), 5))))));
-            @__ctrl.ContentFilters = ((global::Telerik.Web.UI.EditorFilters)(((global::Telerik.Web.UI.EditorFilters)(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(global::System.Enum.ToObject(typeof(global::Telerik.Web.UI.EditorFilters), 98947))))));
+            @__ctrl.EditModes = ((global::Telerik.Web.UI.EditModes)(5));
+            @__ctrl.ContentFilters = ((global::Telerik.Web.UI.EditorFilters)(98947));
             @__ctrl.Attributes.Add("style", "margin-top: 5px;");
             this.__BuildControl__control1154(@__ctrl.CssFiles);
             
