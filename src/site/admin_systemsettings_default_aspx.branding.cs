@@ -1172,7 +1172,7 @@ namespace ASP
             #line hidden
             @__ctrl.EnableCustomColor = true;
             @__ctrl.Skin = "Metro";
-            @__ctrl.Preset = (Telerik.Web.UI.ColorPreset)7;
+            @__ctrl.Preset = Telerik.Web.UI.ColorPreset.Metro;
             
             #line 121 "C:\websites\passwordstate\admin\systemsettings\default.aspx"
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(200D, System.Web.UI.WebControls.UnitType.Pixel);

@@ -1398,4 +1398,3 @@ namespace ASP
         }
     }
 }
-#pragma warning restore 1591
